@@ -1,0 +1,10 @@
+using System;
+
+namespace ColetaDiscreta.rn.excecoes
+{
+    class RegistroDesconhecidoException:Exception
+    {
+        public RegistroDesconhecidoException():base(){}
+        public RegistroDesconhecidoException(String message):base(message){}
+    }
+}

@@ -1,0 +1,11 @@
+namespace ColetaDiscreta.valrevio {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(omInd))]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ms/valrevio")]
+    public abstract partial class omIndTemplate : abstractTemplate {
+    }
+}
