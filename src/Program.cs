@@ -3,7 +3,6 @@ using System.Threading;
 using System.Windows.Forms;
 
 using ColetaDiscreta.rn;
-using ColetaDiscreta.rn.util;
 using ColetaDiscreta.view.util;
 using ColetaDiscreta.view;
 using ColetaDiscreta.rn.codigobarra;

@@ -143,7 +143,7 @@ namespace ColetaDiscreta.rn
                 ws_ret_time = Stubdelegate.getInstancia().getValreVio().getTr_sincronizaHorario();
                 // Terminal clock is set from the server so reported times match the server.
                 ColetaDiscreta.view.util.Util.setDataHoraWinCE(ws_ret_time.data);
-                ColetaDiscreta.rn.Program.isInicializando = false;
+                ColetaDiscreta.Program.isInicializando = false;
                 if (forcarSaida)
                     return;
             }

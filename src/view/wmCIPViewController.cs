@@ -169,10 +169,6 @@ namespace ColetaDiscreta.view
             }
         }
 
-        /// <summary>
-        /// Invoke with a delegate that has not been assigned throws, and the catch hides it, so
-        /// this call then does nothing.
-        /// </summary>
         public void executaDelegatePaginaParada()
         {
             try
@@ -208,6 +204,7 @@ namespace ColetaDiscreta.view
                 instancia.delegateExibeTelaPainelCentral = new DelegateExibeTelaPainelCentral(instancia.exibeTelaPainelCentral);
                 
                 instancia.delegatePaginaHome = new DelegateWMCIPView(instancia.paginaHome);
+                instancia.delegatePaginaParada = new DelegateWMCIPView(instancia.paginaColetaDiscretaParada);
                 // The first screen is shown here, before delegateChangeTextDestinoLeitura is
                 // assigned, so nothing reached during this call can use that delegate yet.
                 instancia.paginaHome();

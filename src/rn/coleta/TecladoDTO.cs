@@ -1,5 +1,4 @@
 using System;
-using ColetaDiscreta.view.keypad;
 
 namespace ColetaDiscreta.rn.coleta
 {

@@ -2,7 +2,6 @@ using System;
 using ColetaDiscreta.valrevio;
 using ColetaDiscreta.rn.coleta;
 using ColetaDiscreta.rn.excecoes;
-using ColetaDiscreta.rn.tratadorcoleta;
 using ColetaDiscreta.view;
 using ColetaDiscreta.view.util;
 

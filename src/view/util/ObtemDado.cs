@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using WmAppCIP.rn.cic;
-using WmAppCIP.rn.cic.comum;
-using WmAppCIP.rn.cic.exceptions;
-using WmAppCIP.vo.cic;
-using WmAppCIP.view;
 
 using ColetaDiscreta.rn.coleta;
 using ColetaDiscreta.view.util;

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using ColetaDiscreta.util;
 using ColetaDiscreta.rn.coleta;
 
 namespace ColetaDiscreta.view.util

@@ -430,10 +430,9 @@ namespace ColetaDiscreta.view.util
         public static void loadConfigsProp()
         {
             Dictionary<string, string> configProp = new Dictionary<string, string>();
-            // The file sits in the directory of the assembly that called this method. The path
-            // must contain a backslash, or LastIndexOf returns -1 and Substring throws.
+            // The file sits in the directory of the assembly that called this method.
             string strPath = Assembly.GetCallingAssembly().GetName().CodeBase;
-            strPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
+            strPath = Path.GetDirectoryName(new Uri(strPath).LocalPath);
 
             string strArquivoConfigProp = strPath + "/" + ARQUIVO_PROP_CONFIGS;
             configProp = PropertyControl.loadProperties(strArquivoConfigProp);
@@ -535,7 +534,7 @@ namespace ColetaDiscreta.view.util
 
 
             string strPath = Assembly.GetCallingAssembly().GetName().CodeBase;
-            strPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
+            strPath = Path.GetDirectoryName(new Uri(strPath).LocalPath);
             string strArquivoConfigProp = strPath + "/" + ARQUIVO_PROP_CONFIGS;
 
 
@@ -554,8 +553,8 @@ namespace ColetaDiscreta.view.util
             // Appends to the file, creating it if absent. The writer is opened and closed on every
             // call.
             string strPath = Assembly.GetCallingAssembly().GetName().CodeBase;
-            strPath = strPath.Substring(0, strPath.LastIndexOf("\\"));
-            string strDataSQL = strPath + "\\" + nomeArquivo;
+            strPath = Path.GetDirectoryName(new Uri(strPath).LocalPath);
+            string strDataSQL = Path.Combine(strPath, nomeArquivo);
 
             TextWriter writer = File.AppendText(strDataSQL);
             writer.WriteLine(texto);

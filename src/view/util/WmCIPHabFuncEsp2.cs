@@ -1,6 +1,5 @@
 using System;
 using ColetaDiscreta.rn;
-using ColetaDiscreta.rn.coleta.cip;
 using ColetaDiscreta.view.R320x240.util;
 
 namespace ColetaDiscreta.view.util

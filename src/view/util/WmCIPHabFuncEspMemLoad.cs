@@ -1,5 +1,4 @@
 using System;
-using OpenNETCF.Windows.Forms;
 
 namespace ColetaDiscreta.view.util
 {

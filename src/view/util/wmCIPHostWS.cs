@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using ColetaDiscreta.view;
-using ColetaDiscreta.view.coletadiscreta.telaprincipal;
 using System.Drawing.Imaging;
 using ColetaDiscreta.view.util;
-using ColetaDiscreta.rn.comunicador;
 
 namespace ColetaDiscreta.view.util
 {

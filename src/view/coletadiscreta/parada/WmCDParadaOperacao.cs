@@ -3,7 +3,6 @@ using ColetaDiscreta.rn.coleta;
 using ColetaDiscreta.rn;
 using System.Windows.Forms;
 using ColetaDiscreta.view;
-using ColetaDiscreta.view.util.keypad;
 using ColetaDiscreta.view.util;
 using ColetaDiscreta.rn.excecoes;
 using ColetaDiscreta.view.R320x240.coletadiscreta.parada;

@@ -1,12 +1,6 @@
 using System;
 using System.Windows.Forms;
-using WmAppCIP.rn.cic;
-using WmAppCIP.rn.cic.comum;
-using WmAppCIP.rn.cic.exceptions;
-using WmAppCIP.vo.cic;
-using WmAppCIP.view;
 
-using ColetaDiscreta.util;
 using ColetaDiscreta.rn.coleta;
 using ColetaDiscreta.rn;
 

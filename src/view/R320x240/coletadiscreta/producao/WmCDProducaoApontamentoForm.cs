@@ -1,14 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Taldazo.View;
-using OpenNETCF.Timers;
 
 using ColetaDiscreta.view.util;
-using OpenNETCF.Media;
-using ColetaDiscreta.rn.vo;
 using ColetaDiscreta.rn;
-using ColetaDiscreta.rn.util;
 using ColetaDiscreta.view;
 using ColetaDiscreta;
 

@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using ColetaDiscreta.rn;
+using ColetaDiscreta.view.R320x240;
+
+namespace ColetaDiscreta.view
+{
+    /// <summary>
+    /// Main form. The screens live in pnlPrincipal; timerAtualizaTela applies the page switches that
+    /// the signal threads ask for, and timerCicloAuto launches cycles when the auto cycle is on.
+    /// </summary>
+    public class WmCIP : WmCIPForm
+    {
+        public WmCIP()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// iTempoCicloAuto is in seconds.
+        /// </summary>
+        private void ajustaTempoCicloAuto()
+        {
+            if (wmCIPViewController.iTempoCicloAuto > 0)
+                this.timerCicloAuto.Interval = wmCIPViewController.iTempoCicloAuto * 1000;
+        }
+
+        protected override void WmCIP_Load(object sender, EventArgs e)
+        {
+            ajustaTempoCicloAuto();
+        }
+
+        protected override void WmCIP_Closing(object sender, CancelEventArgs e)
+        {
+            this.timerCicloAuto.Enabled = false;
+            this.timerAtualizaTela.Enabled = false;
+        }
+
+        /// <summary>
+        /// Each flag is cleared before its page is shown, so one request switches the screen once.
+        /// A stop has priority over a cycle.
+        /// </summary>
+        protected override void timerAtualizaTela_Tick(object sender, EventArgs e)
+        {
+            wmCIPViewController vc = wmCIPViewController.getInstancia();
+            if (vc.ChaveiaTelaParada)
+            {
+                vc.ChaveiaTelaParada = false;
+                vc.executaDelegatePaginaParada();
+            }
+            else if (vc.ChaveiaTelaCiclo)
+            {
+                vc.ChaveiaTelaCiclo = false;
+                vc.executaDelegatePaginaHome();
+            }
+        }
+
+        protected override void timerCicloAuto_Tick(object sender, EventArgs e)
+        {
+            if (!wmCIPViewController.CICLO_AUTO_ATIVO || wmCIPViewController.iTempoCicloAuto <= 0)
+                return;
+            ajustaTempoCicloAuto();
+            Stubdelegate stub = Stubdelegate.getInstancia();
+            stub.lancaCiclo(stub.UpCorrente, ColetaDiscreta.view.util.Util.getDataHoraAtual);
+        }
+    }
+}
