@@ -25,8 +25,12 @@ namespace ColetaDiscreta.view
                 this.timerCicloAuto.Interval = wmCIPViewController.iTempoCicloAuto * 1000;
         }
 
+        /// <summary>
+        /// The form fills the terminal's screen from its top left corner.
+        /// </summary>
         protected override void WmCIP_Load(object sender, EventArgs e)
         {
+            this.Location = new System.Drawing.Point(0, 0);
             ajustaTempoCicloAuto();
         }
 

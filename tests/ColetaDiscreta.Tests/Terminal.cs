@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ColetaDiscreta.rn;
+using ColetaDiscreta.view;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ColetaDiscreta.Tests
+{
+    /// <summary>
+    /// The service stand-in (stubs/Servidor) in its own process, on a free port of this machine,
+    /// with its data file; Chamadas holds the lines it printed, one per call received.
+    /// </summary>
+    public sealed class Servidor : IDisposable
+    {
+        public static readonly string Raiz = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        private Process processo;
+        private readonly List<string> linhas = new List<string>();
+        public int Porta { get; private set; }
+
+        private readonly string dados;
+
+        /// <summary>dados: the text of a data file for this instance; null takes stubs/Servidor/dados.xml.</summary>
+        public Servidor(string dados = null)
+        {
+            if (dados != null)
+            {
+                this.dados = Path.GetTempFileName();
+                File.WriteAllText(this.dados, dados);
+            }
+            Iniciar();
+        }
+
+        public string Url { get { return "http://127.0.0.1:" + Porta + "/idw/valrevio?wsdl"; } }
+
+        public void Iniciar()
+        {
+            if (Porta == 0)
+            {
+                TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                Porta = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+            }
+            ProcessStartInfo psi = new ProcessStartInfo("mono",
+                "\"" + Path.Combine(Raiz, "stubs/Servidor/bin/Debug/net48/Servidor.exe") + "\" -p " + Porta + (dados == null ? "" : " -d \"" + dados + "\""))
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            processo = Process.Start(psi);
+            processo.OutputDataReceived += (s, e) => { if (e.Data != null) lock (linhas) linhas.Add(e.Data); };
+            processo.ErrorDataReceived += (s, e) => { };
+            processo.BeginOutputReadLine();
+            processo.BeginErrorReadLine();
+            Terminal.Esperar(() => { try { new TcpClient("127.0.0.1", Porta).Close(); return true; } catch { return false; } }, 20000);
+        }
+
+        public void Parar()
+        {
+            if (processo != null && !processo.HasExited) { processo.Kill(); processo.WaitForExit(); }
+        }
+
+        public List<string> Chamadas { get { lock (linhas) return new List<string>(linhas); } }
+
+        public void Limpar() { lock (linhas) linhas.Clear(); }
+
+        /// <summary>Lines of the calls received to the named operation.</summary>
+        public List<string> Recebidas(string operacao)
+        {
+            return Chamadas.Where(c => c.Contains(" " + operacao + "(")).ToList();
+        }
+
+        public void Dispose() { Parar(); }
+    }
+
+    /// <summary>
+    /// The program as Program.iniciarWmCIP joins it, against the stand-in: config read,
+    /// start-up, then the main form shown on its own UI thread with a message loop. Every touch of
+    /// a control goes through Executar (Invoke) or Postar (BeginInvoke, for actions that open a
+    /// modal dialog).
+    /// </summary>
+    public static class Terminal
+    {
+        public static readonly Servidor Servidor = new Servidor();
+        private static Control marshal;
+        private static bool iniciado;
+
+        public static void Iniciar()
+        {
+            if (iniciado) return;
+            iniciado = true;
+            ManualResetEvent pronto = new ManualResetEvent(false);
+            Thread ui = new Thread(() =>
+            {
+                marshal = new Control();
+                marshal.CreateControl();
+                IntPtr h = marshal.Handle;
+                pronto.Set();
+                Application.Run();
+            });
+            ui.IsBackground = true;
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            pronto.WaitOne();
+            Executar(() =>
+            {
+                view.util.Util.loadConfigsProp();
+                Stubdelegate.PORTA_WEBSERVICE = Servidor.Porta.ToString();
+                Stubdelegate.getInstancia().inicializacao(false);
+                wmCIPViewController.getInstancia().getFormInicial().Show();
+            });
+        }
+
+        public static void Executar(Action a) { marshal.Invoke(a); }
+        public static T Executar<T>(Func<T> f) { return (T)marshal.Invoke(f); }
+        public static void Postar(Action a) { marshal.BeginInvoke(a); }
+
+        public static void Esperar(Func<bool> condicao, int ms = 15000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!condicao())
+            {
+                if (sw.ElapsedMilliseconds > ms) throw new TimeoutException("condição não atendida");
+                Thread.Sleep(50);
+            }
+        }
+
+        public static void EsperarNaUI(Func<bool> condicao, int ms = 15000)
+        {
+            Esperar(() => Executar(condicao), ms);
+        }
+
+        public static wmCIPViewController Vc { get { return wmCIPViewController.getInstancia(); } }
+
+        /// <summary>The screen in the navigation frame's central panel.</summary>
+        public static Control Tela { get { return Executar(() => Vc.getWmCIPNav().pnlCentral.Controls.Cast<Control>().FirstOrDefault()); } }
+
+        /// <summary>What fills the main panel: the navigation frame, the keyboard, a waiting page.</summary>
+        public static Control Principal { get { return Executar(() => Vc.getPainelPrincipal().Controls.Cast<Control>().FirstOrDefault()); } }
+
+        public static T Achar<T>(Control raiz, string nome) where T : Control
+        {
+            return Executar(() => (T)raiz.Controls.Find(nome, true).FirstOrDefault());
+        }
+
+        private static void Chamar(Control c, string metodo, EventArgs e)
+        {
+            typeof(Control).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>A stylus press and release on a control, posted so that a dialog it opens does not block.</summary>
+        public static void Tocar(Control c)
+        {
+            Postar(() =>
+            {
+                MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+                Chamar(c, "OnMouseDown", m);
+                Chamar(c, "OnMouseUp", m);
+                Chamar(c, "OnClick", EventArgs.Empty);
+            });
+            Application.DoEvents();
+        }
+
+        /// <summary>Types text in a field and confirms it with Enter, as a keypad or a reader does.</summary>
+        public static void Digitar(TextBox campo, string texto)
+        {
+            Postar(() =>
+            {
+                campo.Focus();
+                campo.Text = texto;
+                Chamar(campo, "OnKeyDown", new KeyEventArgs(Keys.Return));
+            });
+        }
+
+        /// <summary>Types on the virtual keyboard (digits only) and presses OK.</summary>
+        public static void DigitarTeclado(string digitos)
+        {
+            Control teclado = null;
+            Esperar(() => (teclado = Principal) is view.util.ObtemDado);
+            foreach (char d in digitos)
+                Tocar(Achar<Control>(teclado, "Botao" + d));
+            Tocar(Achar<Control>(teclado, "BotaoOK"));
+        }
+
+        private static Form Dialogo()
+        {
+            return Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is WmCIPError || f is WmCIPSucesso));
+        }
+
+        /// <summary>Waits for the open dialog (error or success) and returns its text.</summary>
+        public static string EsperarDialogo()
+        {
+            Form dialogo = null;
+            Esperar(() => (dialogo = Dialogo()) != null);
+            return Executar(() => dialogo.Controls.Find("lblMensagem", true).First().Text);
+        }
+
+        /// <summary>Waits for the open dialog, closes it and returns its text.</summary>
+        public static string FecharDialogo()
+        {
+            string texto = EsperarDialogo();
+            Executar(() => Dialogo().Close());
+            return texto;
+        }
+
+        /// <summary>Waits until no posted action or dialog is pending.</summary>
+        public static void Aguardar()
+        {
+            Thread.Sleep(200);
+            Executar(() => { });
+        }
+    }
+}
