@@ -139,6 +139,38 @@ namespace ColetaDiscreta.Tests
 
         public static wmCIPViewController Vc { get { return wmCIPViewController.getInstancia(); } }
 
+        public static WmCIPNav Nav { get { return Executar(() => Vc.getWmCIPNav()); } }
+
+        /// <summary>Makes the UP of that index current and shows its home page.</summary>
+        public static rn.coleta.UpDTO MostrarUp(int indice)
+        {
+            Iniciar();
+            return Executar(() =>
+            {
+                Stubdelegate.getInstancia().UpCorrente = Stubdelegate.getInstancia().Ups[indice];
+                Vc.exibeTelaPainelPrincipal(Vc.getWmCIPNav());
+                Vc.paginaHome();
+                return Stubdelegate.getInstancia().UpCorrente;
+            });
+        }
+
+        /// <summary>
+        /// Loads the OP with operation 10 on the UP of that index through the load screens, when it
+        /// has none, and leaves its OP page shown.
+        /// </summary>
+        public static rn.coleta.UpDTO CarregarOP(int indice, string op)
+        {
+            rn.coleta.UpDTO up = MostrarUp(indice);
+            if (!up.isSemPrograma) return up;
+            Tocar(Achar<Control>(Nav, "picTeclado"));
+            DigitarTeclado("10");
+            Esperar(() => Tela is view.coletadiscreta.op.WmCDOPCargaOP);
+            Digitar(((view.coletadiscreta.op.WmCDOPCargaOP)Tela).txtOP, op);
+            FecharDialogo();
+            Esperar(() => Tela is view.coletadiscreta.op.WmCDOP);
+            return up;
+        }
+
         /// <summary>The screen in the navigation frame's central panel.</summary>
         public static Control Tela { get { return Executar(() => Vc.getWmCIPNav().pnlCentral.Controls.Cast<Control>().FirstOrDefault()); } }
 

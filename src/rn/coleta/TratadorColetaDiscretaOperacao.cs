@@ -25,6 +25,8 @@ namespace ColetaDiscreta.rn.coleta
             try
             {
                 flagOk = Stubdelegate.getInstancia().getTr_ExisteOperacao(this.up.idUP, valordigitado,this.up.getTpFuncOperacao());                
+                if (!flagOk)
+                    throw new RegistroDesconhecidoException();
                 // Reached only when the check did not throw, so an unknown code never replaces the
                 // stored operation.
                 this.up.setCdOperacao(this.teclado.ValorDigitado);
