@@ -10,6 +10,13 @@ namespace ColetaDiscreta.Tests
         public void StartUpLoadsTheUpsOfThisMacAndOpensOnTheFirst()
         {
             Terminal.Iniciar();
+            // Again, as Program does, in case other tests ran first and moved to another UP.
+            Terminal.Executar(() =>
+            {
+                Stubdelegate.getInstancia().inicializacao(false);
+                Terminal.Vc.exibeTelaPainelPrincipal(Terminal.Vc.getWmCIPNav());
+                Terminal.Vc.paginaHome();
+            });
             Stubdelegate stub = Stubdelegate.getInstancia();
             Assert.Equal(new[] { "101", "102" }, stub.Ups.Select(u => u.idUP).ToArray());
             Assert.Same(stub.Ups[0], stub.UpCorrente);
