@@ -615,6 +615,7 @@ namespace ColetaDiscreta.rn
             logdto.DthrLog = dthrfparada;
             logdto.IdUp = updto.idUP;
             logdto.Status = ColetaDiscreta.rn.coleta.LogsDTO.STATUS_DISPONIVEL_PARA_ENVIO;
+            incluirLog(logdto);
         }
 
         public void geraLogLoginOperador(ColetaDiscreta.rn.coleta.UpDTO updto, string idusuario, DateTime dthr)
