@@ -127,7 +127,9 @@ namespace ColetaDiscreta.Tests
             Stopwatch sw = Stopwatch.StartNew();
             while (!condicao())
             {
-                if (sw.ElapsedMilliseconds > ms) throw new TimeoutException("condição não atendida");
+                if (sw.ElapsedMilliseconds > ms)
+                    throw new TimeoutException("condição não atendida; tela: " + Tela + ", painel: " + Principal
+                        + "; últimas chamadas: " + string.Join(" | ", Servidor.Chamadas.Skip(Math.Max(0, Servidor.Chamadas.Count - 4))));
                 Thread.Sleep(50);
             }
         }

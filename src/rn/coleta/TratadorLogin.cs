@@ -46,6 +46,7 @@ namespace ColetaDiscreta.rn.coleta
             string msgErro = "Operador já está logado na Unidade Produtiva (UP)";
             WmCIPError erro = WmCIPError.getNovaInstancia(msgErro);
             erro.ShowDialog();
+            ColetaDiscreta.view.wmCIPViewController.getInstancia().exibeTelaPainelPrincipal(ColetaDiscreta.view.wmCIPViewController.getInstancia().getWmCIPNav());
         }
 
         public override void recursoValidacaoIndisponivel()

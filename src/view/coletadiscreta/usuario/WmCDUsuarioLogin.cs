@@ -20,6 +20,9 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario {
       // BufferBotaoTeclado is set from BufferTecladoLogin when this screen is built, so code that
       // reads BufferBotaoTeclado afterwards gets the login buffer.
       Stubdelegate.getInstancia().UpCorrente.BufferBotaoTeclado = Stubdelegate.getInstancia().UpCorrente.BufferTecladoLogin;
+      this.txtLogin.GotFocus += new EventHandler(this.txtLogin_GotFocus);
+      this.txtLogin.LostFocus += new EventHandler(this.txtLogin_LostFocus);
+      this.txtLogin.KeyDown += new KeyEventHandler(this.txtLogin_KeyDown);
       
     }
 

@@ -30,6 +30,9 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario
         {
             this.updto = updto;
             Stubdelegate.getInstancia().UpCorrente.BufferBotaoTeclado = Stubdelegate.getInstancia().UpCorrente.BufferTecladoSenha;
+            this.txtSenha.GotFocus += new EventHandler(this.txtSenha_GotFocus);
+            this.txtSenha.LostFocus += new EventHandler(this.txtSenha_LostFocus);
+            this.txtSenha.KeyDown += new KeyEventHandler(this.txtSenha_KeyDown);
         }
 
         #endregion //Constructors
