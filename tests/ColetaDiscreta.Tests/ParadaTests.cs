@@ -96,8 +96,7 @@ namespace ColetaDiscreta.Tests
         [Fact]
         public void QueuedStopEventsReachTheServiceInDateOrderOnce()
         {
-            Terminal.CarregarOP(1, "1001");
-            UpDTO up = Stubdelegate.getInstancia().Ups[1];
+            UpDTO up = Terminal.CarregarOP(0, "1000");
             Stubdelegate stub = Stubdelegate.getInstancia();
             DateTime t = DateTime.Now.AddMinutes(-10);
             LogsDTO anotacao = new LogsDTO { TipoLog = LogsDTO.TIPOLOG_ANOTACAOPARADA, IdUp = up.idUP, Codigo = "NOTA", DthrLog = t.AddMinutes(3), Status = LogsDTO.STATUS_DISPONIVEL_PARA_ENVIO };
@@ -120,9 +119,9 @@ namespace ColetaDiscreta.Tests
                     new Thread(EnvioLogs.enviaLogs) { IsBackground = true }.Start();
             }
             string[] ops = { "setTr_paradaInicio", "setTr_paradaMotivo", "setTr_paradaFim", "setTr_InsereAnotacaoParada" };
-            Terminal.Esperar(() => Terminal.Servidor.Recebidas("setTr_InsereAnotacaoParada").Any(c => c.Contains("(102, NOTA")));
+            Terminal.Esperar(() => Terminal.Servidor.Recebidas("setTr_InsereAnotacaoParada").Any(c => c.Contains("(101, NOTA")));
             Thread.Sleep(600);
-            var recebidas = Terminal.Servidor.Chamadas.Where(c => ops.Any(o => c.Contains(" " + o + "(102"))).ToList();
+            var recebidas = Terminal.Servidor.Chamadas.Where(c => ops.Any(o => c.Contains(" " + o + "(101"))).ToList();
             Assert.Equal(ops, recebidas.Select(c => ops.First(o => c.Contains(" " + o + "("))).ToArray());
             Assert.DoesNotContain(recebidas, c => c.Contains(", 002, "));
             Assert.Empty(stub.getLogs());
