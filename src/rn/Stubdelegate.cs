@@ -1068,6 +1068,7 @@ namespace ColetaDiscreta.rn
         /// </summary>
         public void ativarThreadHeartBeat()
         {
+            threadHeartBeat.IsBackground = true;
             threadHeartBeat.Start();
         }
         #endregion
@@ -1078,6 +1079,7 @@ namespace ColetaDiscreta.rn
         /// </summary>
         public void ativarThreadTrataSinais()
         {
+            threadTrataSinais.IsBackground = true;
             threadTrataSinais.Start();
         }
         #endregion
@@ -1088,6 +1090,7 @@ namespace ColetaDiscreta.rn
         /// </summary>
         public void ativarThreadEnvioLogs()
         {
+            threadEnvioLogs.IsBackground = true;
             threadEnvioLogs.Start();
         }
         #endregion

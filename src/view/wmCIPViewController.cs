@@ -306,6 +306,8 @@ namespace ColetaDiscreta.view
         {
             foreach (Control control in wmCIPNav.pnlCentral.Controls)
             {
+                if (paginaHabFuncEspVizinha(control, 1))
+                    break;
                 if (Stubdelegate.getInstancia().UpCorrente.isSemPrograma)
                 {
                     if (control.ToString().IndexOf("WmCDOP") >= 0)
@@ -352,6 +354,8 @@ namespace ColetaDiscreta.view
         {
             foreach (Control control in wmCIPNav.pnlCentral.Controls)
             {
+                if (paginaHabFuncEspVizinha(control, -1))
+                    break;
                 if (Stubdelegate.getInstancia().UpCorrente.isSemPrograma)
                 {
                     if (control.ToString().IndexOf("WmCDOP") >= 0)
@@ -613,6 +617,21 @@ namespace ColetaDiscreta.view
             WmCIPHabFuncEspSenha telaHabFuncEspSenha = new WmCIPHabFuncEspSenha();
             exibeTelaPainelCentral(telaHabFuncEspSenha, false);
             atualizarCabecalho();
+        }
+
+        /// <summary>
+        /// While a settings screen is shown, the arrows move through the settings screens in the
+        /// order of their numbers, the memory screen last. Returns false for any other screen.
+        /// </summary>
+        private bool paginaHabFuncEspVizinha(Control control, int passo)
+        {
+            Type[] telas = { typeof(WmCIPHabFuncEsp), typeof(WmCIPHabFuncEsp2), typeof(WmCIPHabFuncEsp3), typeof(WmCIPHabFuncEsp4), typeof(WmCIPHabFuncEspMemLoad) };
+            DelegateWMCIPView[] paginas = { paginaHabFuncEsp, paginaHabFuncEsp2, paginaHabFuncEsp3, paginaHabFuncEsp4, paginaHabFuncEspMemLoad };
+            int indice = Array.IndexOf(telas, control.GetType());
+            if (indice < 0)
+                return false;
+            paginas[(indice + passo + telas.Length) % telas.Length]();
+            return true;
         }
 
         public void paginaHabFuncEsp()

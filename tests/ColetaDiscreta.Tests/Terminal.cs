@@ -30,8 +30,9 @@ namespace ColetaDiscreta.Tests
         private readonly string dados;
 
         /// <summary>dados: the text of a data file for this instance; null takes stubs/Servidor/dados.xml.</summary>
-        public Servidor(string dados = null)
+        public Servidor(string dados = null, int porta = 0)
         {
+            Porta = porta;
             if (dados != null)
             {
                 this.dados = Path.GetTempFileName();

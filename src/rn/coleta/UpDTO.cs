@@ -366,6 +366,7 @@ namespace ColetaDiscreta.rn.coleta
             this.bufferTecladoTempoCicloAuto.IsModoAlfanumerico = false;
             this.bufferTecladoTempoCicloAuto.IsModoDecimal = false;
             this.bufferTecladoTempoCicloAuto.IsModoInsereSenha = false;
+            this.bufferTecladoTempoCicloAuto.setTratador(new TratadorTempoCicloAuto(this, bufferTecladoTempoCicloAuto));
 
             this.bufferTecladoApntAramadoProd.Solicitacao = "Id Reduz. Produto";
             this.bufferTecladoApntAramadoProd.IsModoAlfanumerico = true;
