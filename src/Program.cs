@@ -52,6 +52,7 @@ namespace ColetaDiscreta
             } else {
                 wmCIPViewController vc = ColetaDiscreta.view.wmCIPViewController.getInstancia();
                 Form inicial = vc.getFormInicial();
+                barcode1.inicializaLeitor();
                 // Runs the message loop until the first form closes. iniciarWmCIP returns only
                 // after that.
                 Application.Run(inicial);

@@ -4,8 +4,11 @@
  *   GlobalMemoryStatus                                     (src/view/util/WmCIPHabFuncEspMemLoad.cs, "CoreDll.dll")
  * Built by gcc into libcoredll.so during `dotnet build` of CeLibraries.csproj; the same file is
  * also copied as CoreDll.dll.so so Mono finds it under both DllImport names.
- * Window functions answer harmlessly (no window system behind them), keybd_event only prints,
- * GlobalMemoryStatus reports this machine's real memory figures from /proc/meminfo. */
+ * Window functions answer harmlessly (no window system behind them); keybd_event presses the key
+ * on this machine's X display (XTest, libraries loaded at run time), where the program's window
+ * gets it as CE's input queue would; GlobalMemoryStatus reports this machine's real memory figures
+ * from /proc/meminfo. */
+#include <dlfcn.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <string.h>
@@ -21,11 +24,34 @@ int32_t SetWindowLong(void *hWnd, int32_t nIndex, int32_t dwNewLong)
     return 0;
 }
 
+/* dwFlags bit 2 (KEYEVENTF_KEYUP) releases the key. Only the keys the program sends are mapped:
+ * VK_RETURN (13). Without a display or XTest the key is only printed. */
 void keybd_event(uint8_t bVk, uint8_t bScan, int32_t dwFlags, int32_t dwExtraInfo)
 {
+    static void *x11, *xtst, *display;
+    static void *(*XOpenDisplay)(const char *);
+    static unsigned char (*XKeysymToKeycode)(void *, unsigned long);
+    static int (*XTestFakeKeyEvent)(void *, unsigned int, int, unsigned long);
+    static int (*XFlush)(void *);
+    unsigned long keysym = bVk == 13 ? 0xff0d /* XK_Return */ : 0;
+
     printf("coredll keybd_event vk=0x%02x scan=%u flags=%d extra=%d%s\n",
            bVk, bScan, dwFlags, dwExtraInfo, (dwFlags & 2) ? " (key up)" : " (key down)");
     fflush(stdout);
+    if (!display) {
+        if (!x11) x11 = dlopen("libX11.so.6", RTLD_NOW | RTLD_GLOBAL);
+        if (!xtst) xtst = dlopen("libXtst.so.6", RTLD_NOW);
+        if (!x11 || !xtst) return;
+        XOpenDisplay = (void *(*)(const char *))dlsym(x11, "XOpenDisplay");
+        XKeysymToKeycode = (unsigned char (*)(void *, unsigned long))dlsym(x11, "XKeysymToKeycode");
+        XFlush = (int (*)(void *))dlsym(x11, "XFlush");
+        XTestFakeKeyEvent = (int (*)(void *, unsigned int, int, unsigned long))dlsym(xtst, "XTestFakeKeyEvent");
+        if (!XOpenDisplay || !XKeysymToKeycode || !XFlush || !XTestFakeKeyEvent) return;
+        display = XOpenDisplay(0);
+    }
+    if (!display || !keysym) return;
+    XTestFakeKeyEvent(display, XKeysymToKeycode(display, keysym), (dwFlags & 2) ? 0 : 1, 0);
+    XFlush(display);
 }
 
 /* Same layout as MEMORYSTATUS in WmCIPHabFuncEspMemLoad.cs: eight 32-bit fields, 32 bytes. */

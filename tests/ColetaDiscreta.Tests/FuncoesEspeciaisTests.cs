@@ -154,49 +154,24 @@ namespace ColetaDiscreta.Tests
         }
 
         /// <summary>
-        /// Run as a user would: the program with its threads against the stand-in, on its own
-        /// display; Home held 3 s, the colour code, the next settings screen and "Sair Programa"
-        /// end the process.
+        /// Run as a user would: Home held 3 s, the colour code, the next settings screen and "Sair
+        /// Programa" end the process.
         /// </summary>
         [Fact]
         public void LeavingTheProgramFromTheSettingsEndsIt()
         {
-            string tela = ":" + (80 + Process.GetCurrentProcess().Id % 100);
-            using (Process xvfb = Process.Start(new ProcessStartInfo("Xvfb", tela + " -screen 0 320x240x24") { UseShellExecute = false }))
-            using (Servidor servidor = new Servidor(null, 8080))
+            using (Programa programa = new Programa())
             {
-                ProcessStartInfo psi = new ProcessStartInfo("mono", "ColetaDiscreta.exe") { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
-                psi.EnvironmentVariables["DISPLAY"] = tela;
-                Process programa = Process.Start(psi);
-                try
-                {
-                    Terminal.Esperar(() => servidor.Recebidas("getTr_sincronizaHorario").Any(), 30000);
-                    Thread.Sleep(3000);
-                    Action<string> x = a =>
-                    {
-                        ProcessStartInfo xdotool = new ProcessStartInfo("xdotool", a) { UseShellExecute = false };
-                        xdotool.EnvironmentVariables["DISPLAY"] = tela;
-                        Process.Start(xdotool).WaitForExit();
-                    };
-                    x("mousemove 160 207 mousedown 1");
-                    Thread.Sleep(3300);
-                    x("mouseup 1");
-                    Thread.Sleep(1000);
-                    foreach (int cor in new[] { 32, 288, 96, 224, 160 })
-                    {
-                        x("mousemove " + cor + " 111 click 1");
-                        Thread.Sleep(300);
-                    }
-                    x("mousemove 289 207 click 1");
-                    Thread.Sleep(1000);
-                    x("mousemove 160 157 click 1");
-                    Assert.True(programa.WaitForExit(15000));
-                }
-                finally
-                {
-                    if (!programa.HasExited) programa.Kill();
-                    xvfb.Kill();
-                }
+                programa.Xdotool("mousemove 160 207 mousedown 1");
+                Thread.Sleep(3300);
+                programa.Xdotool("mouseup 1");
+                Thread.Sleep(700);
+                foreach (int cor in new[] { 32, 288, 96, 224, 160 })
+                    programa.Xdotool("mousemove " + cor + " 111 click 1");
+                programa.Xdotool("mousemove 289 207 click 1");
+                Thread.Sleep(700);
+                programa.Xdotool("mousemove 160 157 click 1");
+                Assert.True(programa.Terminou(15000));
             }
         }
     }

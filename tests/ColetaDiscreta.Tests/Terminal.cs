@@ -82,6 +82,54 @@ namespace ColetaDiscreta.Tests
     }
 
     /// <summary>
+    /// The program in its own process, as run.sh starts it: on its own Xvfb display, against a
+    /// stand-in on port 8080 (the port the program uses), with the serial reader's pseudo-terminal
+    /// pair (socat, the far end at Leitor) and the serial line library preloaded.
+    /// </summary>
+    public sealed class Programa : IDisposable
+    {
+        public readonly Servidor Servidor;
+        public readonly string Leitor = Path.Combine(Path.GetTempPath(), "leitor" + Process.GetCurrentProcess().Id);
+        private readonly string tela = ":" + (80 + Process.GetCurrentProcess().Id % 100);
+        private readonly Process xvfb, serial, programa;
+
+        private static Process Iniciar(string comando, string argumentos, string tela = null, string preload = null)
+        {
+            ProcessStartInfo psi = new ProcessStartInfo(comando, argumentos) { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
+            if (tela != null) psi.EnvironmentVariables["DISPLAY"] = tela;
+            if (preload != null) psi.EnvironmentVariables["LD_PRELOAD"] = preload;
+            return Process.Start(psi);
+        }
+
+        public Programa()
+        {
+            string pasta = AppDomain.CurrentDomain.BaseDirectory;
+            xvfb = Iniciar("Xvfb", tela + " -screen 0 320x240x24");
+            Servidor = new Servidor(null, 8080);
+            serial = Iniciar("socat", "pty,raw,echo=0,link=" + Path.Combine(pasta, "COM2") + " pty,raw,echo=0,link=" + Leitor);
+            programa = Iniciar("mono", "ColetaDiscreta.exe", tela, Path.Combine(pasta, "libserialpty.so"));
+            Terminal.Esperar(() => Servidor.Recebidas("getTr_sincronizaHorario").Any(), 30000);
+            Thread.Sleep(3000);
+        }
+
+        /// <summary>An xdotool command on the program's display (a tap: "mousemove X Y click 1").</summary>
+        public void Xdotool(string comando)
+        {
+            Iniciar("xdotool", comando, tela).WaitForExit();
+            Thread.Sleep(300);
+        }
+
+        public bool Terminou(int ms) { return programa.WaitForExit(ms); }
+
+        public void Dispose()
+        {
+            foreach (Process p in new[] { programa, serial, xvfb })
+                if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
+            Servidor.Dispose();
+        }
+    }
+
+    /// <summary>
     /// The program as Program.iniciarWmCIP joins it, against the stand-in: config read,
     /// start-up, then the main form shown on its own UI thread with a message loop. Every touch of
     /// a control goes through Executar (Invoke) or Postar (BeginInvoke, for actions that open a
@@ -116,6 +164,8 @@ namespace ColetaDiscreta.Tests
                 Stubdelegate.PORTA_WEBSERVICE = Servidor.Porta.ToString();
                 Stubdelegate.getInstancia().inicializacao(false);
                 wmCIPViewController.getInstancia().getFormInicial().Show();
+                // Keys pressed on the display (the readers' Enter) go to the window under the pointer.
+                Cursor.Position = new System.Drawing.Point(160, 120);
             });
         }
 

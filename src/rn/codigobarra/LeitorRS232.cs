@@ -57,6 +57,10 @@ namespace ColetaDiscreta.rn.codigobarra
                     // Declara evento DataReceived, lê entrada do leitor e a elimina o "\n" se existir
                     DataReceived -= new SerialDataReceivedEventHandler(leitor_Lido);
                     DataReceived += new SerialDataReceivedEventHandler(leitor_Lido);
+                    // Mono's SerialPort raises no DataReceived: there a background thread hands
+                    // each arrival to the same handler.
+                    if (Type.GetType("Mono.Runtime") != null)
+                        new System.Threading.Thread(lerSemEvento) { IsBackground = true }.Start();
                     NewLine = "\r";
                     ReadTimeout = 300;
                     WriteTimeout = 300;
@@ -104,6 +108,24 @@ namespace ColetaDiscreta.rn.codigobarra
             bufferserialrs232entrada = "";
             DiscardInBuffer();
             Util.SendKey(13);
+        }
+
+        private void lerSemEvento()
+        {
+            try
+            {
+                while (IsOpen)
+                {
+                    if (BytesToRead > 0)
+                        leitor_Lido(this, null);
+                    else
+                        System.Threading.Thread.Sleep(50);
+                }
+            }
+            catch (Exception)
+            {
+                // The port was closed while it was being read.
+            }
         }
 
         public void setDestinoLeitura()

@@ -21,6 +21,7 @@ namespace ColetaDiscreta.view.util
             this.CodigodeBarras.Image = wmCIPViewController.getInstancia().getImagem(3);
             this.CodigodeBarras.Visible = true;
             txtTempoCicloAuto.BackColor = System.Drawing.Color.Aquamarine;
+            Program.barcode1.setDestinoLeitura(txtTempoCicloAuto);
         }
 
         protected override void txtTempoCicloAuto_LostFocus(object sender, EventArgs e)

@@ -36,6 +36,8 @@ namespace ColetaDiscreta.view.coletadiscreta.op
             CodigodeBarras.Image = wmCIPViewController.getInstancia().getImagem(3);
             CodigodeBarras.Visible = true;
             txtOP.BackColor = System.Drawing.Color.Aquamarine;
+            // While the field has focus, codes read by the serial barcode reader land in it.
+            Program.barcode1.setDestinoLeitura(txtOP);
         }
 
         protected override void txtOP_KeyDown(object sender, KeyEventArgs e)

@@ -42,6 +42,7 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario {
       CodigodeBarras.Image = wmCIPViewController.getInstancia().getImagem(3);
       CodigodeBarras.Visible = true;
       txtLogin.BackColor = Color.Aquamarine;
+      Program.barcode1.setDestinoLeitura(txtLogin);
     }
 
     protected override void txtLogin_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e ) {

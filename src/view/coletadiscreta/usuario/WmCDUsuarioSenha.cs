@@ -57,6 +57,7 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario
             CodigodeBarras.Image = wmCIPViewController.getInstancia().getImagem(3);
             CodigodeBarras.Visible = true;
             txtSenha.BackColor = System.Drawing.Color.Aquamarine;
+            Program.barcode1.setDestinoLeitura(txtSenha);
         }
 
         protected override void txtSenha_TextChanged(object sender, EventArgs e)
