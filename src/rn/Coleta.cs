@@ -349,6 +349,7 @@ namespace ColetaDiscreta.rn
                         try 
                         {
                             threadParadaAutomatica = new Thread(new ThreadStart(avaliaParadaAutomatica));
+                            threadParadaAutomatica.IsBackground = true;
                             threadParadaAutomatica.Start();
                         }
                         catch (System.Exception e) { }
@@ -362,7 +363,7 @@ namespace ColetaDiscreta.rn
                     dadosMaquina[indice].paradaDbc = getSinalParada(indice);
                 }
                 else if (dadosMaquina[indice].parada != dadosMaquina[indice].paradaDbc
-                        && dadosMaquina[indice].refDbcCiclo.Second != agora.Second)
+                        && dadosMaquina[indice].refDbcParada.Second != agora.Second)
                 {
                     dadosMaquina[indice].parada = dadosMaquina[indice].paradaDbc;
                     if (dadosMaquina[indice].parada)

@@ -24,16 +24,7 @@ namespace ColetaDiscreta.Tests
         {
             using (Programa programa = new Programa())
             {
-                programa.Xdotool("mousemove 95 207 click 1");
-                Thread.Sleep(700);
-                foreach (string tecla in new[] { "107 111", "48 111", "286 211" })
-                    programa.Xdotool("mousemove " + tecla + " click 1");
-                Thread.Sleep(1500);
-                using (FileStream pty = new FileStream(programa.Leitor, FileMode.Open, FileAccess.Write))
-                {
-                    byte[] bytes = System.Text.Encoding.ASCII.GetBytes(linha);
-                    pty.Write(bytes, 0, bytes.Length);
-                }
+                programa.CarregarOP(linha);
                 Terminal.Esperar(() => programa.Servidor.Recebidas("getTr_ValidacaoNovaOPColetaDiscreta").Any());
                 Assert.EndsWith(", 1000, 10) -> \"1\"", programa.Servidor.Recebidas("getTr_ValidacaoNovaOPColetaDiscreta").Single());
             }
@@ -43,6 +34,7 @@ namespace ColetaDiscreta.Tests
         [Fact]
         public void ASymbolScanFillsTheFocusedFieldAndIsConfirmed()
         {
+            Terminal.Reiniciar();
             UpDTO up = Terminal.MostrarUp(1);
             Terminal.Executar(() => { up.setCdOperacao("10"); Terminal.Vc.paginaSolicitandoColetaDiscretaOP(up); });
             WmCDOPCargaOP tela = (WmCDOPCargaOP)Terminal.Tela;

@@ -11,6 +11,7 @@ namespace ColetaDiscreta.Tests
         [Fact]
         public void LoadingAnOpThroughTheKeyboardAndTheOpFieldShowsItOnTheOpPage()
         {
+            Terminal.Reiniciar();
             UpDTO up = Terminal.MostrarUp(1);
             Assert.True(up.isSemPrograma);
             Assert.IsType<WmCDOPCargaOperacao>(Terminal.Tela);

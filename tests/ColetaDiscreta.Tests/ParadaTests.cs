@@ -87,8 +87,6 @@ namespace ColetaDiscreta.Tests
             Assert.False(Parada("101") || Parada("102"));
         }
 
-        private static int enviador;
-
         /// <summary>
         /// The queue goes out in the order the events happened, whatever the order they were
         /// queued in; each once, and what was not available for sending is kept.
@@ -98,6 +96,7 @@ namespace ColetaDiscreta.Tests
         {
             UpDTO up = Terminal.CarregarOP(0, "1000");
             Stubdelegate stub = Stubdelegate.getInstancia();
+            int antes = Terminal.Servidor.Chamadas.Count;
             DateTime t = DateTime.Now.AddMinutes(-10);
             LogsDTO anotacao = new LogsDTO { TipoLog = LogsDTO.TIPOLOG_ANOTACAOPARADA, IdUp = up.idUP, Codigo = "NOTA", DthrLog = t.AddMinutes(3), Status = LogsDTO.STATUS_DISPONIVEL_PARA_ENVIO };
             LogsDTO motivo = new LogsDTO { TipoLog = LogsDTO.TIPOLOG_MOTIVOPARADA, IdUp = up.idUP, Codigo = "001", DthrLog = t.AddMinutes(1), Status = LogsDTO.STATUS_DISPONIVEL_PARA_ENVIO };
@@ -115,13 +114,12 @@ namespace ColetaDiscreta.Tests
                     stub.geraLogInicioParada(up, t);
                 }
                 finally { Stubdelegate.mxEventos.ReleaseMutex(); }
-                if (Interlocked.Exchange(ref enviador, 1) == 0)
-                    new Thread(EnvioLogs.enviaLogs) { IsBackground = true }.Start();
+                Terminal.IniciarEnvioLogs();
             }
             string[] ops = { "setTr_paradaInicio", "setTr_paradaMotivo", "setTr_paradaFim", "setTr_InsereAnotacaoParada" };
             Terminal.Esperar(() => Terminal.Servidor.Recebidas("setTr_InsereAnotacaoParada").Any(c => c.Contains("(101, NOTA")));
             Thread.Sleep(600);
-            var recebidas = Terminal.Servidor.Chamadas.Where(c => ops.Any(o => c.Contains(" " + o + "(101"))).ToList();
+            var recebidas = Terminal.Servidor.Chamadas.Skip(antes).Where(c => ops.Any(o => c.Contains(" " + o + "(101"))).ToList();
             Assert.Equal(ops, recebidas.Select(c => ops.First(o => c.Contains(" " + o + "("))).ToArray());
             Assert.DoesNotContain(recebidas, c => c.Contains(", 002, "));
             Assert.Empty(stub.getLogs());

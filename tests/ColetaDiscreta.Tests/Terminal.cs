@@ -57,11 +57,13 @@ namespace ColetaDiscreta.Tests
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             processo = Process.Start(psi);
             processo.OutputDataReceived += (s, e) => { if (e.Data != null) lock (linhas) linhas.Add(e.Data); };
-            processo.ErrorDataReceived += (s, e) => { };
+            processo.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (linhas) linhas.Add("stderr: " + e.Data); };
             processo.BeginOutputReadLine();
             processo.BeginErrorReadLine();
             Terminal.Esperar(() => { try { new TcpClient("127.0.0.1", Porta).Close(); return true; } catch { return false; } }, 20000);
         }
+
+        public bool Ativo { get { return processo != null && !processo.HasExited; } }
 
         public void Parar()
         {
@@ -89,23 +91,28 @@ namespace ColetaDiscreta.Tests
     public sealed class Programa : IDisposable
     {
         public readonly Servidor Servidor;
+        /// <summary>The I/O module stand-in's input file (ADAM_INPUTS) for this run.</summary>
+        public readonly string Entradas = Path.GetTempFileName();
         public readonly string Leitor = Path.Combine(Path.GetTempPath(), "leitor" + Process.GetCurrentProcess().Id);
         private readonly string tela = ":" + (80 + Process.GetCurrentProcess().Id % 100);
         private readonly Process xvfb, serial, programa;
 
-        private static Process Iniciar(string comando, string argumentos, string tela = null, string preload = null)
+        private Process Iniciar(string comando, string argumentos, string tela = null, string preload = null)
         {
             ProcessStartInfo psi = new ProcessStartInfo(comando, argumentos) { UseShellExecute = false, WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory };
             if (tela != null) psi.EnvironmentVariables["DISPLAY"] = tela;
             if (preload != null) psi.EnvironmentVariables["LD_PRELOAD"] = preload;
+            psi.EnvironmentVariables["ADAM_INPUTS"] = Entradas;
             return Process.Start(psi);
         }
 
-        public Programa()
+        /// <summary>dados: the stand-in's data file text, null for stubs/Servidor/dados.xml.</summary>
+        public Programa(string dados = null)
         {
             string pasta = AppDomain.CurrentDomain.BaseDirectory;
+            Sinais("00000000");
             xvfb = Iniciar("Xvfb", tela + " -screen 0 320x240x24");
-            Servidor = new Servidor(null, 8080);
+            Servidor = new Servidor(dados, 8080);
             serial = Iniciar("socat", "pty,raw,echo=0,link=" + Path.Combine(pasta, "COM2") + " pty,raw,echo=0,link=" + Leitor);
             programa = Iniciar("mono", "ColetaDiscreta.exe", tela, Path.Combine(pasta, "libserialpty.so"));
             Terminal.Esperar(() => Servidor.Recebidas("getTr_sincronizaHorario").Any(), 30000);
@@ -120,6 +127,24 @@ namespace ColetaDiscreta.Tests
         }
 
         public bool Terminou(int ms) { return programa.WaitForExit(ms); }
+
+        /// <summary>The module's inputs, DI0 first ("10000000": machine 1's stop line raised).</summary>
+        public void Sinais(string entradas) { File.WriteAllText(Entradas, entradas); }
+
+        /// <summary>Loads the OP on the first UP through the keyboard (operation 10) and the serial reader.</summary>
+        public void CarregarOP(string op)
+        {
+            Xdotool("mousemove 95 207 click 1");
+            Thread.Sleep(700);
+            foreach (string tecla in new[] { "107 111", "48 111", "286 211" })
+                Xdotool("mousemove " + tecla + " click 1");
+            Thread.Sleep(1500);
+            using (FileStream pty = new FileStream(Leitor, FileMode.Open, FileAccess.Write))
+            {
+                byte[] bytes = System.Text.Encoding.ASCII.GetBytes(op);
+                pty.Write(bytes, 0, bytes.Length);
+            }
+        }
 
         public void Dispose()
         {
@@ -137,7 +162,8 @@ namespace ColetaDiscreta.Tests
     /// </summary>
     public static class Terminal
     {
-        public static readonly Servidor Servidor = new Servidor();
+        private static Servidor servidor = new Servidor();
+        public static Servidor Servidor { get { return servidor; } }
         private static Control marshal;
         private static bool iniciado;
 
@@ -169,6 +195,39 @@ namespace ColetaDiscreta.Tests
             });
         }
 
+        /// <summary>
+        /// A fresh stand-in (nothing loaded, open or logged) and a start-up again with an empty
+        /// event queue, for tests that leave the service in a state others do not expect.
+        /// </summary>
+        public static void Reiniciar()
+        {
+            Iniciar();
+            Stubdelegate.mxEventos.WaitOne();
+            Stubdelegate.getInstancia().getLogs().Clear();
+            Stubdelegate.mxEventos.ReleaseMutex();
+            Servidor anterior = servidor;
+            servidor = new Servidor();
+            anterior.Dispose();
+            Stubdelegate.PORTA_WEBSERVICE = servidor.Porta.ToString();
+            Stubdelegate.getInstancia().getValreVio().Url = servidor.Url;
+            Executar(() =>
+            {
+                Stubdelegate.getInstancia().inicializacao(false);
+                Vc.ChaveiaTelaParada = Vc.ChaveiaTelaCiclo = false;
+                Vc.exibeTelaPainelPrincipal(Vc.getWmCIPNav());
+                Vc.paginaHome();
+            });
+        }
+
+        private static int enviador;
+
+        /// <summary>The program's event sender (EnvioLogs) on a thread of the tests, started once.</summary>
+        public static void IniciarEnvioLogs()
+        {
+            if (Interlocked.Exchange(ref enviador, 1) == 0)
+                new Thread(EnvioLogs.enviaLogs) { IsBackground = true }.Start();
+        }
+
         public static void Executar(Action a) { marshal.Invoke(a); }
         public static T Executar<T>(Func<T> f) { return (T)marshal.Invoke(f); }
         public static void Postar(Action a) { marshal.BeginInvoke(a); }
@@ -180,7 +239,8 @@ namespace ColetaDiscreta.Tests
             {
                 if (sw.ElapsedMilliseconds > ms)
                     throw new TimeoutException("condição não atendida; tela: " + Tela + ", painel: " + Principal
-                        + "; últimas chamadas: " + string.Join(" | ", Servidor.Chamadas.Skip(Math.Max(0, Servidor.Chamadas.Count - 4))));
+                        + (Servidor.Ativo ? "" : "; serviço parado") + "; últimas chamadas: "
+                        + string.Join(" | ", Servidor.Chamadas.Skip(Math.Max(0, Servidor.Chamadas.Count - 4))));
                 Thread.Sleep(50);
             }
         }
