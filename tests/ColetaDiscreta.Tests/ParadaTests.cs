@@ -103,6 +103,8 @@ namespace ColetaDiscreta.Tests
             LogsDTO retido = new LogsDTO { TipoLog = LogsDTO.TIPOLOG_MOTIVOPARADA, IdUp = up.idUP, Codigo = "002", DthrLog = t, Status = LogsDTO.STATUS_ENVIADO };
             lock (typeof(ParadaTests))
             {
+                // Both locks, in the order EnvioLogs takes them, so that all is queued before a pass.
+                Stubdelegate.mxIniParada.WaitOne();
                 Stubdelegate.mxEventos.WaitOne();
                 try
                 {
@@ -113,7 +115,11 @@ namespace ColetaDiscreta.Tests
                     stub.incluirLog(retido);
                     stub.geraLogInicioParada(up, t);
                 }
-                finally { Stubdelegate.mxEventos.ReleaseMutex(); }
+                finally
+                {
+                    Stubdelegate.mxEventos.ReleaseMutex();
+                    Stubdelegate.mxIniParada.ReleaseMutex();
+                }
                 Terminal.IniciarEnvioLogs();
             }
             string[] ops = { "setTr_paradaInicio", "setTr_paradaMotivo", "setTr_paradaFim", "setTr_InsereAnotacaoParada" };

@@ -94,7 +94,7 @@ namespace ColetaDiscreta.Tests
         /// <summary>The I/O module stand-in's input file (ADAM_INPUTS) for this run.</summary>
         public readonly string Entradas = Path.GetTempFileName();
         public readonly string Leitor = Path.Combine(Path.GetTempPath(), "leitor" + Process.GetCurrentProcess().Id);
-        private readonly string tela = ":" + (80 + Process.GetCurrentProcess().Id % 100);
+        private readonly string tela = ":" + (20 + Process.GetCurrentProcess().Id % 50);
         private readonly Process xvfb, serial, programa;
 
         private Process Iniciar(string comando, string argumentos, string tela = null, string preload = null)
