@@ -80,6 +80,10 @@ namespace ColetaDiscreta.Tests
             Assert.True(Parado);
             Terminal.Esperar(() => Terminal.Tela is WmCDParada);
             Terminal.Esperar(() => Terminal.Servidor.Recebidas("setTr_paradaInicio").Any(l => l.Contains("(101, ")));
+            // The header reads the machine state back from the service; once the stop is there,
+            // the page shown again keeps the machine stopped.
+            Terminal.Executar(() => Terminal.Vc.paginaColetaDiscretaParada());
+            Assert.True(Parado);
 
             Parada(c, false);
             InicioDeSegundo();
