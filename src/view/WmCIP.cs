@@ -17,9 +17,9 @@ namespace ColetaDiscreta.view
         }
 
         /// <summary>
-        /// iTempoCicloAuto is in seconds.
+        /// iTempoCicloAuto is in seconds. Set at Load and whenever the time is changed.
         /// </summary>
-        private void ajustaTempoCicloAuto()
+        public void ajustaTempoCicloAuto()
         {
             if (wmCIPViewController.iTempoCicloAuto > 0)
                 this.timerCicloAuto.Interval = wmCIPViewController.iTempoCicloAuto * 1000;
@@ -63,7 +63,6 @@ namespace ColetaDiscreta.view
         {
             if (!wmCIPViewController.CICLO_AUTO_ATIVO || wmCIPViewController.iTempoCicloAuto <= 0)
                 return;
-            ajustaTempoCicloAuto();
             Stubdelegate stub = Stubdelegate.getInstancia();
             stub.lancaCiclo(stub.UpCorrente, ColetaDiscreta.view.util.Util.getDataHoraAtual);
         }

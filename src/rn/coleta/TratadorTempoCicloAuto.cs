@@ -23,7 +23,7 @@ namespace ColetaDiscreta.rn.coleta
             this.up.setiTempoCicloAuto(tempo);
             wmCIPViewController.iTempoCicloAuto = tempo;
             wmCIPViewController.CICLO_AUTO_ATIVO = true;
-            wmCIPViewController.getInstancia().getWmCIP().timerCicloAuto.Interval = tempo * 1000;
+            wmCIPViewController.getInstancia().getWmCIP().ajustaTempoCicloAuto();
             wmCIPViewController.getInstancia().getWmCIP().timerCicloAuto.Enabled = true;
             wmCIPViewController.getInstancia().paginaHabFuncEsp2();
         }
