@@ -134,7 +134,10 @@ namespace ColetaDiscreta.Tests
             }
         }
 
-        /// <summary>The memory screen shows this machine's memory and opens the task monitor on its processes.</summary>
+        /// <summary>
+        /// The memory screen shows this machine's memory; its button opens the task monitor on its
+        /// processes on the program's own UI thread, its "X" closes it, and the screens go on working.
+        /// </summary>
         [Fact]
         public void TheMemoryScreenShowsThisMachineAndOpensTheTaskMonitor()
         {
@@ -147,10 +150,15 @@ namespace ColetaDiscreta.Tests
             FieldInfo campo = typeof(taskMonitor).GetField("ms_frmtaskMonitor", BindingFlags.NonPublic | BindingFlags.Static);
             taskMonitor monitor = null;
             Terminal.Esperar(() => (monitor = (taskMonitor)campo.GetValue(null)) != null && monitor.IsHandleCreated);
+            Assert.False(Terminal.Executar(() => monitor.InvokeRequired));
             ListView lista = (ListView)typeof(taskMonitor).GetField("lstproc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(monitor);
             string pid = Process.GetCurrentProcess().Id.ToString();
-            Terminal.Esperar(() => (bool)monitor.Invoke(new Func<bool>(() => lista.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == pid))));
-            monitor.Invoke(new Action(monitor.Close));
+            Terminal.EsperarNaUI(() => lista.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == pid));
+            Terminal.Tocar(Terminal.Achar<Button>(monitor, "btnClose"));
+            Terminal.EsperarNaUI(() => monitor.IsDisposed);
+
+            Terminal.Tocar(Terminal.Achar<Control>(Terminal.Nav, "picAvanca"));
+            Terminal.Esperar(() => Terminal.Tela is WmCIPHabFuncEsp);
         }
 
         /// <summary>

@@ -167,6 +167,13 @@ namespace ColetaDiscreta.Tests
         private static Control marshal;
         private static bool iniciado;
 
+        /// <summary>The stand-in started here ends with the test run.</summary>
+        static Terminal()
+        {
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => servidor.Dispose();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => servidor.Dispose();
+        }
+
         public static void Iniciar()
         {
             if (iniciado) return;

@@ -16,8 +16,8 @@ namespace ColetaDiscreta.view.util
     public class taskMonitor : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Only one monitor form and thread are held; each call to ShowTaskMonitor replaces both
-        /// references.
+        /// Only one monitor form is held; each call to ShowTaskMonitor replaces the reference. No
+        /// thread of its own is started.
         /// </summary>
         private static taskMonitor ms_frmtaskMonitor = null;
         private static Thread ms_oThread = null;
@@ -32,18 +32,16 @@ namespace ColetaDiscreta.view.util
 
         public static void ShowTaskMonitor()
         {
-                // The form runs its own message loop on a separate background thread, so it does
-                // not block the main screen and it ends when the application exits.
-                ms_oThread = new Thread(new ThreadStart(taskMonitor.ShowForm));
-                ms_oThread.IsBackground = true;
-                ms_oThread.Start();
+                // The form is shown modeless on the UI thread that asks, in that thread's message
+                // loop, so it does not block the main screen and it ends when the application exits.
+                ShowForm();
          
         }
 
         private static void ShowForm()
         {
           ms_frmtaskMonitor = new taskMonitor();
-          Application.Run(ms_frmtaskMonitor);
+          ms_frmtaskMonitor.Show();
         }
 
         public taskMonitor()
@@ -52,7 +50,9 @@ namespace ColetaDiscreta.view.util
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-
+            // Covers the terminal's screen from its top left corner, as the main form does.
+            StartPosition = FormStartPosition.Manual;
+            Location = new Point(0, 0);
         }
 
         private void button1_Click(object sender, System.EventArgs e)
