@@ -69,6 +69,9 @@ namespace ColetaDiscreta.view {
 		/// Any other tipoBotao, such as BOTAO_SIM or BOTAO_NAO, leaves every button hidden.
 		/// </summary>
 		protected void inicializacao(string mensagem, int tipoBotao) {			
+			// Covers the terminal's screen from its top left corner, as the main form does.
+			StartPosition = FormStartPosition.Manual;
+			Location = new System.Drawing.Point(0, 0);
 			lblMensagem.Text = mensagem;
             if (tipoBotao == BOTAO_SIMNAO) {
 				btnNao.Visible = true;

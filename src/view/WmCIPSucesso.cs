@@ -20,6 +20,10 @@ namespace ColetaDiscreta.view
             this.timerFechaJanela.Enabled = true;
             this.timerFechaJanela.Interval = 2000;
             this.timerFechaJanela.Tick += new System.EventHandler(timerFechaJanela_Tick);
+
+            // Covers the terminal's screen from its top left corner, as the main form does.
+            this.StartPosition = FormStartPosition.Manual;
+            this.Location = new System.Drawing.Point(0, 0);
         }
 
         public WmCIPSucesso(string sMsg)

@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ColetaDiscreta.rn;
 using ColetaDiscreta.rn.coleta;
@@ -61,7 +63,16 @@ namespace ColetaDiscreta.Tests
                 Terminal.Esperar(() => Terminal.Tela is WmCDOPCargaOP);
                 Terminal.Digitar(((WmCDOPCargaOP)Terminal.Tela).txtOP, op);
             }
-            Assert.Equal(mensagem, Terminal.FecharDialogo());
+            Assert.Equal(mensagem, Terminal.EsperarDialogo());
+            // It covers the terminal's 320x240 screen from its top left corner, its button within.
+            Rectangle[] telas = Terminal.Executar(() =>
+            {
+                Form erro = Application.OpenForms.OfType<view.WmCIPError>().Single();
+                return new[] { erro.RectangleToScreen(erro.ClientRectangle), erro.RectangleToScreen(erro.Controls["btnOk"].Bounds) };
+            });
+            Assert.Equal(new Rectangle(0, 0, 320, 240), telas[0]);
+            Assert.True(telas[0].Contains(telas[1]));
+            Terminal.FecharDialogo();
             Terminal.Aguardar();
             Assert.Equal(op == null, Terminal.Tela is WmCDOPCargaOperacao);
             Assert.Equal(opsAntes, Terminal.Executar(() => up.getListaOPsEmAberto().totalOPs));

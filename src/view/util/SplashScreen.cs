@@ -23,6 +23,9 @@ namespace ColetaDiscreta.view.util
 			// the label directly.
 			tempoSplash.Interval = 200;
 			tempoSplash.Tick += new EventHandler(tempoSplash_Tick);
+			// Covers the terminal's screen from its top left corner, as the main form does.
+			StartPosition = FormStartPosition.Manual;
+			Location = new System.Drawing.Point(0, 0);
 		}
 
 		#region Singleton
