@@ -63,8 +63,12 @@ namespace ColetaDiscreta.view
         {
             if (!wmCIPViewController.CICLO_AUTO_ATIVO || wmCIPViewController.iTempoCicloAuto <= 0)
                 return;
-            Stubdelegate stub = Stubdelegate.getInstancia();
-            stub.lancaCiclo(stub.UpCorrente, ColetaDiscreta.view.util.Util.getDataHoraAtual);
+            // A pulse on the current UP's cycle line (machine k: input 2k-1), through the edge
+            // detection that a cycle read from the I/O module takes, so the stop time-out and the
+            // automatic-stop timer restart with it.
+            int porta = (Stubdelegate.getInstancia().UpCorrente.idSubColetor - 1) * 2 + 1;
+            Coleta.getInstancia().trataDadosMaquinaDeSubcoletor(porta, 1);
+            Coleta.getInstancia().trataDadosMaquinaDeSubcoletor(porta, 0);
         }
     }
 }

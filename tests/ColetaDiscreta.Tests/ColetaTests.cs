@@ -27,6 +27,8 @@ namespace ColetaDiscreta.Tests
         }
 
         private readonly System.Collections.Generic.List<Coleta> coletas = new System.Collections.Generic.List<Coleta>();
+        /// <summary>The Coleta that the program's auto cycle uses (Coleta.getInstancia); ended and cleared after each test.</summary>
+        private static readonly System.Reflection.FieldInfo Instancia = typeof(Coleta).GetField("instancia", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
 
         /// <summary>
         /// Each cycle starts Coleta's automatic-stop timer thread for the standard cycle time; it
@@ -35,6 +37,9 @@ namespace ColetaDiscreta.Tests
         public void Dispose()
         {
             System.Reflection.FieldInfo campo = typeof(Coleta).GetField("threadParadaAutomatica", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (Instancia.GetValue(null) != null)
+                coletas.Add((Coleta)Instancia.GetValue(null));
+            Instancia.SetValue(null, null);
             foreach (Coleta c in coletas)
             {
                 Thread t = (Thread)campo.GetValue(c);
@@ -155,21 +160,48 @@ namespace ColetaDiscreta.Tests
             Assert.Equal("999999", up.UltimaParadaAtual.cdParada);
         }
 
+        /// <summary>
+        /// Auto cycles at a period shorter than the stop time-out count as the module's cycles do:
+        /// while they come, the module's passes with no signal raised open no stop; once they are
+        /// switched off, the time-out opens one.
+        /// </summary>
         [Fact]
-        public void TheAutoCycleTimerLaunchesCyclesForTheCurrentUp()
+        public void AutoCyclesInTimeCountAndOpenNoTimeOutStop()
         {
+            up.cp.cicloPadrao = 3;
+            up.cp.cfgPercTmpCicloParAuto = 100;
+            up.cp.cfgTolerTmpCicloParAuto = 0;
+            Terminal.IniciarEnvioLogs();
+            Coleta c = NovaColeta();
+            Instancia.SetValue(null, c);
             decimal ciclos = up.numeroDeCiclos;
             try
             {
                 Terminal.Executar(() => Terminal.Vc.paginaHabFuncEsp2CicloAutoTempo());
                 Terminal.Digitar(((WmCIPHabFuncEsp2CicloAutoTempo)Terminal.Tela).txtTempoCicloAuto, "1");
-                Terminal.Esperar(() => up.numeroDeCiclos >= ciclos + 2, 5000);
+                SemSinais(c, 7000);
+                Assert.True(up.numeroDeCiclos >= ciclos + 4);
+                Assert.Empty(Terminal.Servidor.Recebidas("setTr_paradaInicio"));
+                Terminal.Executar(() => Terminal.Vc.getWmCIP().timerCicloAuto.Enabled = false);
+                SemSinais(c, 4000);
+                Terminal.Esperar(() => Terminal.Servidor.Recebidas("setTr_paradaInicio").Any(l => l.Contains("(101, ")));
             }
             finally
             {
                 Terminal.Executar(() => Terminal.Vc.getWmCIP().timerCicloAuto.Enabled = false);
                 wmCIPViewController.CICLO_AUTO_ATIVO = false;
                 wmCIPViewController.iTempoCicloAuto = 0;
+            }
+        }
+
+        /// <summary>The module's passes (every 100 ms) with no input raised, for that long.</summary>
+        private static void SemSinais(Coleta c, int ms)
+        {
+            System.Diagnostics.Stopwatch sw = System.Diagnostics.Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms)
+            {
+                Parada(c, false);
+                Thread.Sleep(100);
             }
         }
 
