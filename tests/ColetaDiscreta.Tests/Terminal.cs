@@ -317,7 +317,6 @@ namespace ColetaDiscreta.Tests
                 Chamar(c, "OnMouseUp", m);
                 Chamar(c, "OnClick", EventArgs.Empty);
             });
-            Application.DoEvents();
         }
 
         /// <summary>Types text in a field and confirms it with Enter, as a keypad or a reader does.</summary>
