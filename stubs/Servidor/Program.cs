@@ -47,6 +47,9 @@ namespace Servidor
             while (true)
             {
                 var ctx = http.GetContext();
+                // One connection per call: no idle connection is left for the client to reuse after
+                // this listener drops it, or after a later stand-in takes the same port.
+                ctx.Response.KeepAlive = false;
                 try { Atende(svc, ctx); }
                 catch (Exception e) { Log("erro: " + e.Message); try { Falha(ctx, "Client", e.Message); } catch { } }
                 finally { try { ctx.Response.Close(); } catch { } }

@@ -146,15 +146,18 @@ namespace ColetaDiscreta.Tests
         [Fact]
         public void NoCycleForLongerThanTheStandardTimeOpensAStop()
         {
-            up.cp.cicloPadrao = 1;
+            up.cp.cicloPadrao = 2;
             up.cp.cfgPercTmpCicloParAuto = 100;
             up.cp.cfgTolerTmpCicloParAuto = 0;
             Coleta c = NovaColeta();
+            // Util.getDataHoraAtual joins the clock's second with TickCount's milliseconds; both
+            // passes fall within one second, so the time-out compares times read alike.
+            InicioDeSegundo();
             Ciclo(c, true);
             Thread.Sleep(500);
             Ciclo(c, false);
             Assert.False(Parado);
-            Thread.Sleep(1000);
+            Thread.Sleep(2000);
             Ciclo(c, false);
             Assert.True(Parado);
             Assert.Equal("999999", up.UltimaParadaAtual.cdParada);
