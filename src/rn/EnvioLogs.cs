@@ -145,7 +145,10 @@ namespace ColetaDiscreta.rn
                     Stubdelegate.getInstancia().limpaLogs();
                 }
                 catch (Exception e)
-                { }
+                {
+                    Util.tentaEscrever(e.Message);
+                    Util.tentaEscrever(e.StackTrace);
+                }
                 finally
                 {
                     // Release runs even when a send threw, so the other threads are never left
