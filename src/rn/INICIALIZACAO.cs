@@ -78,7 +78,14 @@ namespace ColetaDiscreta.rn
                         + "Nova Tentativa em 60 segundos";
                     ColetaDiscreta.view.WmCIPError wmlogin = ColetaDiscreta.view.WmCIPError.getNovaInstancia(60, msg);
                     wmlogin.ShowDialog();
-                    wsRetorno = Stubdelegate.getInstancia().getValreVio().getTr_IdupMACColetaDiscreta(macAddress);
+                    try
+                    {
+                        wsRetorno = Stubdelegate.getInstancia().getValreVio().getTr_IdupMACColetaDiscreta(macAddress);
+                    }
+                    catch (System.Exception e)
+                    {
+                        ColetaDiscreta.view.util.Util.tentaEscrever(e.StackTrace);
+                    }
                     if (wsRetorno != null)
                         wsUps = wsRetorno.ups;
                     tentativa++;
@@ -140,9 +147,16 @@ namespace ColetaDiscreta.rn
                 Stubdelegate.getInstancia().UpCorrente = Ups[0];
 
                 iwsHorarioDTO ws_ret_time = new iwsHorarioDTO();
-                ws_ret_time = Stubdelegate.getInstancia().getValreVio().getTr_sincronizaHorario();
-                // Terminal clock is set from the server so reported times match the server.
-                ColetaDiscreta.view.util.Util.setDataHoraWinCE(ws_ret_time.data);
+                try
+                {
+                    ws_ret_time = Stubdelegate.getInstancia().getValreVio().getTr_sincronizaHorario();
+                    // Terminal clock is set from the server so reported times match the server.
+                    ColetaDiscreta.view.util.Util.setDataHoraWinCE(ws_ret_time.data);
+                }
+                catch (System.Exception e)
+                {
+                    ColetaDiscreta.view.util.Util.tentaEscrever(e.StackTrace);
+                }
                 ColetaDiscreta.Program.isInicializando = false;
                 if (forcarSaida)
                     return;

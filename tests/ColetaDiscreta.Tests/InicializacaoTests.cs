@@ -56,5 +56,34 @@ namespace ColetaDiscreta.Tests
                 if (outro != null) outro.Dispose();
             }
         }
+
+        /// <summary>A call that fails while the terminal waits for its UPs is retried like the first call.</summary>
+        [Fact]
+        public void ANetworkFailureWhileWaitingForUpsIsRetried()
+        {
+            Terminal.Iniciar();
+            ColetaDiscreta.valrevio.valrevio ws = Stubdelegate.getInstancia().getValreVio();
+            using (Servidor semUp = new Servidor("<dados><coletor mac='FFFFFFFFFFFF'/></dados>"))
+            {
+                try
+                {
+                    ws.Url = semUp.Url;
+                    bool terminou = false;
+                    Terminal.Postar(() => { new Inicializacao(false); terminou = true; });
+                    Assert.Contains("Nenhuma Unidade Produtiva (UP) definida", Terminal.EsperarDialogo());
+                    ws.Url = "http://127.0.0.1:1/idw/valrevio?wsdl";
+                    Terminal.FecharDialogo();
+                    Terminal.Esperar(() => Terminal.EsperarDialogo().Contains("Tentativa 2."));
+                    ws.Url = Terminal.Servidor.Url;
+                    Terminal.FecharDialogo();
+                    Terminal.Esperar(() => terminou);
+                    Assert.Equal(new[] { "101", "102" }, Stubdelegate.getInstancia().Ups.Select(u => u.idUP).ToArray());
+                }
+                finally
+                {
+                    ws.Url = Terminal.Servidor.Url;
+                }
+            }
+        }
     }
 }
