@@ -13,7 +13,7 @@ namespace ColetaDiscreta.rn.coleta
 
         public static string OPERACAO_PRODUCAO_CARGA_OP = "1001";
         public static string OPERACAO_PRODUCAO_APONTAMENTO_PRODUCAO = "1002";
-        public static string OPERACAO_PRODUCAO_APONTAMENTO_REFUGO = "1003\t";
+        public static string OPERACAO_PRODUCAO_APONTAMENTO_REFUGO = "1003";
         public static string OPERACAO_PRODUCAO_APONTAMENTO_PARADA_COM_PESO = "1010";
         public static string OPERACAO_PRODUCAO_APONTAMENTO_PARADA_SEM_PESO = "1011";
         /// <summary>
