@@ -151,7 +151,7 @@ namespace ColetaDiscreta.rn.coleta {
 
             // Only login decides equality, using an ordinal, case-sensitive comparison. Two
             // records with different names or dates but the same login are equal.
-            if (moddto.login.Equals(this.login))
+            if (string.Equals(moddto.login, this.login))
             {
                 return true;
             }
@@ -162,7 +162,7 @@ namespace ColetaDiscreta.rn.coleta {
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.login == null ? 0 : this.login.GetHashCode();
         }
     }
 }

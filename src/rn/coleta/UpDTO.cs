@@ -1044,15 +1044,14 @@ namespace ColetaDiscreta.rn.coleta
         /// <summary>
         /// Removes only the first operator whose login equals the given one; other entries with the
         /// same login stay in the list. The break is needed because RemoveAt shifts the later items
-        /// down one index. When no login matches, the list is left unchanged. A stored entry with a
-        /// null login throws.
+        /// down one index. When no login matches, the list is left unchanged.
         /// </summary>
         public void removeModDTO(ModDTO moddto)
         {
             for (int i = 0; i < listaOperadoresLogados.Count; i++)
             {
                 ModDTO mod = listaOperadoresLogados[i];
-                if (mod.login.Equals(moddto.login))
+                if (string.Equals(mod.login, moddto.login))
                 {
                     listaOperadoresLogados.RemoveAt(i);
                     break;
