@@ -138,7 +138,7 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario
                     Stubdelegate.getInstancia().setTr_ApontaFechamentoLoginColetaDiscretaTodasUPs(macaddress, dtAtual
                         , cdOperacaoLogin,cdOperador);
                     // TemOperadorLogado is set only after the close call returns without throwing.
-                    updto.TemOperadorLogado = true;
+                    updto.TemOperadorLogado = false;
                 }
                 catch (Exception ex)
                 {
