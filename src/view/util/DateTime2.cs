@@ -40,7 +40,7 @@ namespace ColetaDiscreta.view.util
 				int num = Environment.TickCount % 1000;
 				// Wraps around the offset. With m_offset 300 and num 100 this gives 1000 - (300 -
 				// 100) = 800 ms.
-				int ms = (num >= m_offset) ? (num - m_offset) : (1000 - (m_offset - num));
+				int ms = (((num - m_offset) % 1000) + 1000) % 1000;
 				DateTime now = DateTime.Now;
 				return new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second, ms);
 			}
