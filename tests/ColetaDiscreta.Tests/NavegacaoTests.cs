@@ -97,15 +97,26 @@ namespace ColetaDiscreta.Tests
             }
         }
 
-        /// <summary>The keyboard button opens the keypad for the shown screen's buffer; OK brings the screen back.</summary>
+        /// <summary>
+        /// The keyboard button opens the keypad for the shown screen's buffer; OK brings the screen
+        /// back. A password's star box does not stay over the next entry.
+        /// </summary>
         [Fact]
         public void TheKeyboardOpensForTheScreensBufferAndGivesTheScreenBack()
         {
             UpDTO up = Terminal.CarregarOP(0, "1000");
+            Terminal.Executar(() => Terminal.Vc.paginaSolicitandoColetaDiscretaLoginSenha(up));
+            Terminal.Tocar(Terminal.Achar<Control>(Terminal.Nav, "picTeclado"));
+            Terminal.Esperar(() => Terminal.Principal is ObtemDado);
+            Assert.True(Terminal.Executar(() => Terminal.Achar<TextBox>(Terminal.Principal, "Senha").Visible));
+            Terminal.DigitarTeclado("");
+            Terminal.Esperar(() => Terminal.Principal is WmCIPNav);
+
             Terminal.Executar(() => Terminal.Vc.paginaSolicitandoColetaDiscretaOperacaoProducao(up));
             Control tela = Terminal.Tela;
             Terminal.Tocar(Terminal.Achar<Control>(Terminal.Nav, "picTeclado"));
             Terminal.Esperar(() => Terminal.Principal is ObtemDado);
+            Assert.False(Terminal.Executar(() => Terminal.Achar<TextBox>(Terminal.Principal, "Senha").Visible));
             Assert.Equal("Coleta Discreta Operação", Terminal.Achar<Label>(Terminal.Principal, "TipodeDado").Text);
             Assert.Equal("CT-INJ: INJ-01  ", Terminal.Achar<Label>(Terminal.Principal, "lbIdUP").Text);
             Terminal.DigitarTeclado("");

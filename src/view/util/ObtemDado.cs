@@ -268,6 +268,7 @@ namespace ColetaDiscreta.view.util
 			if (buffer.IsModoAnotacao) {
 				BotaoSymb.Left += 2;
 				BotaoSymb.Top += 2;
+				Entrando = 0;
 				if (ComSenha) EscreveCharSenha();
 				Dado.Text+=".";
 				Dado.Focus();
@@ -545,6 +546,7 @@ namespace ColetaDiscreta.view.util
 			if (buffer.IsModoAnotacao) {
 				BotaoEspaco.Left += 2;
 				BotaoEspaco.Top += 2;
+				Entrando = 0;
 				if (ComSenha) EscreveCharSenha();
 				Dado.Text+=" ";
 				Dado.Focus();
@@ -754,6 +756,11 @@ namespace ColetaDiscreta.view.util
 					wmCIPHostWS.getInstancia().exibeTelaPainelPrincipal(this);
 					return;
 				} catch (Exception) {
+					if (buffer.getTratador() == null)
+					{
+						MessageBox.Show("Tratator de erro nao disponivel " + buffer.Solicitacao);
+						return;
+					}
 					buffer.getTratador().recursoValidacaoIndisponivel();
 				}
 			}
@@ -790,6 +797,7 @@ namespace ColetaDiscreta.view.util
 			ComSenha = modoSenha;
 
 			Dado.Visible = true;
+			Senha.Visible = false;
 			if (modoAnotacao) {
 				// Annotation mode uses multi-line text in a smaller font and hides the request
 				// labels.
