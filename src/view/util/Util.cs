@@ -318,7 +318,7 @@ namespace ColetaDiscreta.view.util
                 int current = System.DateTime.Now.Second;
                 if (start != current)
                 {
-                    m_offset = (System.Environment.TickCount % 1000);
+                    m_offset = ((System.Environment.TickCount % 1000) + 1000) % 1000;
                     break;
                 }
             }
@@ -333,8 +333,8 @@ namespace ColetaDiscreta.view.util
         {
             get
             {
-                int temp = System.Environment.TickCount % 1000;
-                // While TickCount is non-negative, both branches stay in 0..999, as the DateTime
+                int temp = ((System.Environment.TickCount % 1000) + 1000) % 1000;
+                // Both values lie in 0..999, so both branches stay in 0..999, as the DateTime
                 // constructor requires.
                 int ms = ((temp >= m_offset) ?
                     (temp - m_offset) :
@@ -471,6 +471,7 @@ namespace ColetaDiscreta.view.util
             if (configProp.ContainsKey("MODUS_OPERANDI"))
             {
                 int plmh = int.Parse(configProp["MODUS_OPERANDI"]);
+                Stubdelegate.MODUS_OPERANDI = plmh;
             }
 
             if (configProp.ContainsKey("QUALIDADE2_ATIVO"))
