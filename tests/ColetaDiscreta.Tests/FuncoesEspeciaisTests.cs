@@ -70,6 +70,8 @@ namespace ColetaDiscreta.Tests
                 Cores("RPYBG");
                 Terminal.Executar(() => Terminal.Vc.paginaHabFuncEsp4());
                 Terminal.Tocar(Terminal.Achar<Button>(Terminal.Tela, "btnParDefault"));
+                Terminal.Executar(() => Terminal.Vc.paginaHabFuncEsp3());
+                Terminal.Tocar(Terminal.Achar<Button>(Terminal.Tela, "btnSinalMulti"));
                 Terminal.Executar(() => Terminal.Vc.paginaHabFuncEsp2());
                 Terminal.Tocar(Terminal.Achar<Button>(Terminal.Tela, "btnCicloAuto"));
                 Terminal.Esperar(() => Terminal.Tela is WmCIPHabFuncEsp2CicloAutoTempo);
@@ -87,12 +89,15 @@ namespace ColetaDiscreta.Tests
                 Assert.Contains("COM_PARADA_SEM_CONEXAO=True", salvo);
                 Assert.Contains("COM_PARADA_DEFAULT=True", salvo);
                 Assert.Contains("HOST_WEBSERVICE=127.0.0.1", salvo);
+                Assert.Contains("MODUS_OPERANDI=1", salvo);
 
                 wmCIPViewController.CICLO_AUTO_ATIVO = false;
                 wmCIPViewController.iTempoCicloAuto = 0;
                 wmCIPViewController.COM_PARADA_SEM_CONEXAO = false;
                 wmCIPViewController.COM_PARADA_DEFAULT = false;
+                rn.Stubdelegate.MODUS_OPERANDI = rn.Stubdelegate.MO_NORMAL;
                 Util.loadConfigsProp();
+                Assert.Equal(rn.Stubdelegate.MO_MULTIPLEXADO, rn.Stubdelegate.MODUS_OPERANDI);
                 Assert.True(wmCIPViewController.CICLO_AUTO_ATIVO && wmCIPViewController.COM_PARADA_SEM_CONEXAO && wmCIPViewController.COM_PARADA_DEFAULT);
                 Assert.Equal(7, wmCIPViewController.iTempoCicloAuto);
             }
@@ -101,6 +106,7 @@ namespace ColetaDiscreta.Tests
                 File.WriteAllText(Config, original);
                 wmCIPViewController.CICLO_AUTO_ATIVO = wmCIPViewController.COM_PARADA_SEM_CONEXAO = wmCIPViewController.COM_PARADA_DEFAULT = false;
                 wmCIPViewController.iTempoCicloAuto = 0;
+                rn.Stubdelegate.MODUS_OPERANDI = rn.Stubdelegate.MO_NORMAL;
             }
         }
 

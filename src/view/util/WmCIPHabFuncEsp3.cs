@@ -22,17 +22,19 @@ namespace ColetaDiscreta.view.util
 
         protected override void btnSinalMulti_Click(object sender, EventArgs e)
         {
-            // The text follows MODUS_OPERANDI, which this handler does not change; any other mode
-            // leaves the text as it was.
+            // The text and MODUS_OPERANDI change together; any other mode leaves both as they
+            // were.
             if (Stubdelegate.MODUS_OPERANDI == Stubdelegate.MO_MULTIPLEXADO)
             {
                 btnSinalMulti.Text = "OFF";
+                Stubdelegate.MODUS_OPERANDI = Stubdelegate.MO_NORMAL;
             }
             else
             {
                 if (Stubdelegate.MODUS_OPERANDI == Stubdelegate.MO_NORMAL)
                 {
                     btnSinalMulti.Text = "ON";
+                    Stubdelegate.MODUS_OPERANDI = Stubdelegate.MO_MULTIPLEXADO;
                 }
             }
         }
