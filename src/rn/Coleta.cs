@@ -29,7 +29,7 @@ namespace ColetaDiscreta.rn
         private AdamCom adamCom;
         private bool[] bDI;
         bool[] bDO;
-        List<UpDTO> UpsSendotratradas = null;
+        List<UpDTO> upsSendoTratadas = null;
         /// <summary>
         /// Timer thread that reports a stop once the standard cycle time passes with no new cycle;
         /// it is aborted whenever a cycle or stop is reported.
@@ -92,7 +92,7 @@ namespace ColetaDiscreta.rn
         /// </summary>
         private void trataSinaisCOMM()
         {
-            UpsSendotratradas = Stubdelegate.getInstancia().Ups;
+            upsSendoTratadas = Stubdelegate.getInstancia().Ups;
             m_iDITotal = 4; m_iDOTotal = 4;
             bDI = new bool[4];
 
@@ -145,7 +145,7 @@ namespace ColetaDiscreta.rn
         {
             m_iCom = 1; m_iAddr = 1;
             m_bStart = false;
-            UpsSendotratradas = Stubdelegate.getInstancia().Ups;
+            upsSendoTratadas = Stubdelegate.getInstancia().Ups;
             m_Adam4000Type = Adam4000Type.Adam4055;
             m_iDITotal = DigitalInput.GetChannelTotal(m_Adam4000Type);
             m_iDOTotal = DigitalOutput.GetChannelTotal(m_Adam4000Type);
@@ -192,7 +192,7 @@ namespace ColetaDiscreta.rn
 
         private void trataSinaisBega()
         {
-            UpsSendotratradas = Stubdelegate.getInstancia().Ups;
+            upsSendoTratadas = Stubdelegate.getInstancia().Ups;
             m_iDITotal = 12;
             m_iDOTotal = 0;
 
@@ -278,7 +278,7 @@ namespace ColetaDiscreta.rn
 
         public void inicializaDadosParaClasseFuncionar()
         {
-            UpsSendotratradas = Stubdelegate.getInstancia().Ups;
+            upsSendoTratadas = Stubdelegate.getInstancia().Ups;
             m_iDITotal = 12; m_iDOTotal = 0;
             // Large buffer so a sub-collector can write to any port number it sends without
             // resizing.
@@ -315,12 +315,12 @@ namespace ColetaDiscreta.rn
         private void trataDadosMaquinaDeSubcoletor()
         {
             System.DateTime agora = ColetaDiscreta.view.util.Util.getDataHoraAtual;
-            if (UpsSendotratradas == null)
-                UpsSendotratradas = UpsSendotratradas = Stubdelegate.getInstancia().Ups;
-            if (UpsSendotratradas == null)
+            if (upsSendoTratadas == null)
+                upsSendoTratadas = Stubdelegate.getInstancia().Ups;
+            if (upsSendoTratadas == null)
                 return;
 
-            foreach (UpDTO updto in UpsSendotratradas)
+            foreach (UpDTO updto in upsSendoTratadas)
             {
                 if (!isTratarCiclo(updto))
                 {

@@ -50,8 +50,8 @@ namespace ColetaDiscreta.rn
                     string msg = "Sem conexão com o banco de dados .\r"
                         + "Entre em contato com o Administrador do sistema. Tentativa " + tentativa + ".\r"
                         + "Nova Tentativa em 12 segundos";
-                    ColetaDiscreta.view.WmCIPError wmlogin = ColetaDiscreta.view.WmCIPError.getNovaInstancia(12, msg);
-                    wmlogin.ShowDialog();
+                    ColetaDiscreta.view.WmCIPError telaErro = ColetaDiscreta.view.WmCIPError.getNovaInstancia(12, msg);
+                    telaErro.ShowDialog();
                     try
                     {
                         wsRetorno = Stubdelegate.getInstancia().getValreVio().getTr_IdupMACColetaDiscreta(macAddress);
@@ -76,8 +76,8 @@ namespace ColetaDiscreta.rn
                     string msg = "Nenhuma Unidade Produtiva (UP) definida para esse coletor (" + macAddress + ").\r"
                         + "Entre em contato com o Administrador do sistema. Tentativa " + tentativa + ".\r"
                         + "Nova Tentativa em 60 segundos";
-                    ColetaDiscreta.view.WmCIPError wmlogin = ColetaDiscreta.view.WmCIPError.getNovaInstancia(60, msg);
-                    wmlogin.ShowDialog();
+                    ColetaDiscreta.view.WmCIPError telaErro = ColetaDiscreta.view.WmCIPError.getNovaInstancia(60, msg);
+                    telaErro.ShowDialog();
                     try
                     {
                         wsRetorno = Stubdelegate.getInstancia().getValreVio().getTr_IdupMACColetaDiscreta(macAddress);
@@ -113,8 +113,8 @@ namespace ColetaDiscreta.rn
                                    + ").\rValor atual " + up.stCriacaoCP
                                    + ". Entre em contato com o Administrador do sistema.\rNova Tentativa em 60 segundos";
 
-                        ColetaDiscreta.view.WmCIPError wmlogin = ColetaDiscreta.view.WmCIPError.getNovaInstancia(60, msg);
-                        wmlogin.ShowDialog();
+                        ColetaDiscreta.view.WmCIPError telaErro = ColetaDiscreta.view.WmCIPError.getNovaInstancia(60, msg);
+                        telaErro.ShowDialog();
 
                     }
                     // The unit is added even when invalid; the outer loop rebuilds the list from

@@ -779,23 +779,23 @@ namespace ColetaDiscreta.rn
         /// </summary>
         public void proximaUP()
         {
-            bool tomarPrimeiroiAnteriorZero = false;
+            bool tomarProxima = false;
 
             foreach (ColetaDiscreta.rn.coleta.UpDTO upDTO in ups)
             {
-                if (tomarPrimeiroiAnteriorZero)
+                if (tomarProxima)
                 {
                     upCorrente = upDTO;
-                    tomarPrimeiroiAnteriorZero = false;
+                    tomarProxima = false;
                     break;
                 }
                 if (upDTO.idUP.Equals(upCorrente.idUP)) //caso achou a UP, marca a flag para cair na próxima vez... 
                 {
-                    tomarPrimeiroiAnteriorZero = true;
+                    tomarProxima = true;
                 }
             }
 
-            if (tomarPrimeiroiAnteriorZero) //não achou pq é a última da lista, então volta pro primeiro item da lista...
+            if (tomarProxima) //não achou pq é a última da lista, então volta pro primeiro item da lista...
             {
                 upCorrente = ups[0];
             }
@@ -1007,13 +1007,12 @@ namespace ColetaDiscreta.rn
             //Recupera a última referência pedida
             try
             {
-                valrevio.iwsRefugoDTO rfftmp = new ColetaDiscreta.valrevio.iwsRefugoDTO();
-                rfftmp = getValreVio().getInfoUltimoRefugo(up.idUP);
+                valrevio.iwsRefugoDTO ultimoRefugo = getValreVio().getInfoUltimoRefugo(up.idUP);
 
-                up.UltimoRefugoAtual.milissegundos = rfftmp.milissegundos;
-                up.UltimoRefugoAtual.idReduzidaProd = rfftmp.idReduzidaProd;
-                up.UltimoRefugoAtual.cdRefugo = rfftmp.cdRefugo;
-                up.UltimoRefugoAtual.dthrUltRefugo = rfftmp.dthrUltRefugo;
+                up.UltimoRefugoAtual.milissegundos = ultimoRefugo.milissegundos;
+                up.UltimoRefugoAtual.idReduzidaProd = ultimoRefugo.idReduzidaProd;
+                up.UltimoRefugoAtual.cdRefugo = ultimoRefugo.cdRefugo;
+                up.UltimoRefugoAtual.dthrUltRefugo = ultimoRefugo.dthrUltRefugo;
             }
             catch (Exception ex) { /* do Nothing*/ }
             //Fim última referência pedida

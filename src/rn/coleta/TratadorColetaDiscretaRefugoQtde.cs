@@ -21,19 +21,19 @@ namespace ColetaDiscreta.rn.coleta
 			wmCIPViewController.getInstancia().paginaAguardandoTelaCheia();
 			string retorno="";
 			string valor = up.BufferTecladoColetaDiscretaQtdRefugada.ValorDigitado;
-			bool valores = true;
+			bool quantidadeValida = true;
 			// Zeros are stripped first, so an empty entry or one of only zeros, such as "000",
 			// counts as no quantity and is never sent.
 			if(Util.retiraZerosEsquerda(valor) == "")
 			{
-				valores = false;
+				quantidadeValida = false;
 			}
 			else
 			{
-				valores = true;
+				quantidadeValida = true;
 			}
 			
-			if(!valores)
+			if(!quantidadeValida)
 			{
 				String sMensagem = "Quantidade informada inválida. Tente novamente.";
 				WmCIPError oErro = WmCIPError.getNovaInstancia(sMensagem);

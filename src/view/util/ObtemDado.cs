@@ -781,7 +781,7 @@ namespace ColetaDiscreta.view.util
 		public override String stTecladoVirtual(TecladoDTO bufferTeclado) {
 			buffer = bufferTeclado;
 
-			String retorno      = buffer.Solicitacao;
+			String solicitacao  = buffer.Solicitacao;
 			bool modoAlfanum    = buffer.IsModoAlfanumerico;
 			bool modoDecimal    = buffer.IsModoDecimal;
 			bool modoSenha      = buffer.IsModoInsereSenha;
@@ -818,7 +818,7 @@ namespace ColetaDiscreta.view.util
 				Senha.Visible = true;
 				Dado.Visible = false;
 			}
-			TipodeDado.Text = retorno;
+			TipodeDado.Text = solicitacao;
 			lbIdUP.Text = buffer.IdUp;
 
 			return retornoTecla;

@@ -555,9 +555,9 @@ namespace ColetaDiscreta.view.util
             // call.
             string strPath = Assembly.GetCallingAssembly().GetName().CodeBase;
             strPath = Path.GetDirectoryName(new Uri(strPath).LocalPath);
-            string strDataSQL = Path.Combine(strPath, nomeArquivo);
+            string caminhoArquivo = Path.Combine(strPath, nomeArquivo);
 
-            TextWriter writer = File.AppendText(strDataSQL);
+            TextWriter writer = File.AppendText(caminhoArquivo);
             writer.WriteLine(texto);
             writer.Close();
         }

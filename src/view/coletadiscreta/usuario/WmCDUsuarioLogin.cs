@@ -48,18 +48,18 @@ namespace ColetaDiscreta.view.coletadiscreta.usuario {
     protected override void txtLogin_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e ) {
       // Only Return acts here; e.Handled is left unset, so other keys reach the text box as usual.
       if ( e.KeyCode == System.Windows.Forms.Keys.Return ) {
-        TecladoDTO tplc = Stubdelegate.getInstancia().UpCorrente.BufferTecladoLogin;
-        tplc.ValorDigitado = this.txtLogin.Text;
+        TecladoDTO buffer = Stubdelegate.getInstancia().UpCorrente.BufferTecladoLogin;
+        buffer.ValorDigitado = this.txtLogin.Text;
         // An empty login skips validation and still leads to the navigation control below.
-        if ( !tplc.ValorDigitado.Equals( "" ) ) {
+        if ( !buffer.ValorDigitado.Equals( "" ) ) {
           try {
-            tplc.getTratador().validaValorDigitado();
+            buffer.getTratador().validaValorDigitado();
           } catch ( SemComunicacaoException ) {
             // Without network the login is not rejected. After the tratador's handling, control
             // falls through to the navigation below.
-            tplc.getTratador().recursoValidacaoIndisponivel();
+            buffer.getTratador().recursoValidacaoIndisponivel();
           } catch ( RegistroDesconhecidoException ) {
-            tplc.getTratador().valorInvalido();
+            buffer.getTratador().valorInvalido();
             // An unknown login returns early, so this screen stays open for another try.
             return;
           }
