@@ -75,8 +75,7 @@ namespace ColetaDiscreta.rn
 
         private string assemblyWebServiceAddress()
         {
-            string retorno = "http://" + ENDERECO_WEBSERVICE + ":" + PORTA_WEBSERVICE + "/idw/valrevio?wsdl"; ;
-            return retorno;
+            return "http://" + ENDERECO_WEBSERVICE + ":" + PORTA_WEBSERVICE + "/idw/valrevio?wsdl";
         }
 
         #endregion
@@ -830,7 +829,7 @@ namespace ColetaDiscreta.rn
                         {
                             dbgSetDePosicao = 2;
 
-                            upWs = (ColetaDiscreta.rn.coleta.UpDTO)upsAtualizadas[j];
+                            upWs = upsAtualizadas[j];
 
                             if (upWs.isUpAtiva)
                             {
@@ -1101,7 +1100,7 @@ namespace ColetaDiscreta.rn
         /// <param name="comthreads">flag que diz se os eventos colaterais devem ou nao ser executados.</param>
         public void inicializacao(bool comthreads)
         {
-            Inicializacao ini = new Inicializacao(comthreads);
+            new Inicializacao(comthreads);
         }
         #endregion
 

@@ -63,7 +63,6 @@ namespace ColetaDiscreta.rn.coleta
                     // during the refresh still propagates as SemComunicacaoException after the
                     // operator has seen it.
                     Stubdelegate.showMsgSucesso("OP carregada com sucesso.");
-                    iwsColetaDiscretaOPEmAbertoDTO opEmAbertoDTO = new iwsColetaDiscretaOPEmAbertoDTO();
                     iwsColetaDiscretaListaOPsDTO opsEmAbertoDTO = new iwsColetaDiscretaListaOPsDTO();
                     try
                     {

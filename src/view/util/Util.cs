@@ -470,8 +470,7 @@ namespace ColetaDiscreta.view.util
             }
             if (configProp.ContainsKey("MODUS_OPERANDI"))
             {
-                int plmh = int.Parse(configProp["MODUS_OPERANDI"]);
-                Stubdelegate.MODUS_OPERANDI = plmh;
+                Stubdelegate.MODUS_OPERANDI = int.Parse(configProp["MODUS_OPERANDI"]);
             }
 
             if (configProp.ContainsKey("QUALIDADE2_ATIVO"))
