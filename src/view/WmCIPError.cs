@@ -8,10 +8,9 @@ namespace ColetaDiscreta.view {
 
 	public class WmCIPError : WmCIPErrorForm {
 		/// <summary>
-		/// Starts at 0, the value of BOTAO_TENTARNOVAMENTE, so a form closed without a button press
-		/// reports retry.
+		/// Starts at BOTAO_TENTARNOVAMENTE, so a form closed without a button press reports retry.
 		/// </summary>
-		protected int botaoPressionado = 0;
+		protected int botaoPressionado = BOTAO_TENTARNOVAMENTE;
 		/// <summary>
 		/// This is set when a press starts in the top-left corner. It is read on release, and stays
 		/// set once armed.

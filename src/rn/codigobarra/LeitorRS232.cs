@@ -107,7 +107,7 @@ namespace ColetaDiscreta.rn.codigobarra
                
             bufferserialrs232entrada = "";
             DiscardInBuffer();
-            Util.SendKey(13);
+            Util.SendKey(Util.VK_RETURN);
         }
 
         private void lerSemEvento()

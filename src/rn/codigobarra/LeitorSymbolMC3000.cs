@@ -104,8 +104,8 @@ namespace ColetaDiscreta.rn.codigobarra
                 else
                     destinoLeituraCombo.Text = readerData.Text;
             }
-            // 13 is the Enter key code, so every read ends as if the operator had pressed Enter.
-            Util.SendKey(13);
+            // Every read ends as if the operator had pressed Enter.
+            Util.SendKey(Util.VK_RETURN);
         }
 
         /**
