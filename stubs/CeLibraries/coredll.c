@@ -82,7 +82,7 @@ void GlobalMemoryStatus(MEMORYSTATUS *m)
     long long avail = read_kb("/proc/meminfo", "MemAvailable");
     long long swapTotal = read_kb("/proc/meminfo", "SwapTotal");
     long long swapFree = read_kb("/proc/meminfo", "SwapFree");
-    long long vmSize = read_kb("/proc/self/status", "VmRSS"); /* a 64-bit Mono reserves GBs of VmSize */
+    long long rss = read_kb("/proc/self/status", "VmRSS"); /* a 64-bit Mono reserves GBs of VmSize */
     /* A 32-bit process's user address space, as on Win32 (CE slots are smaller still);
      * "available" is that minus this process's resident size. */
     const unsigned long long totalVirtual = 0x7FFE0000ull;
@@ -99,7 +99,7 @@ void GlobalMemoryStatus(MEMORYSTATUS *m)
     if (avail < 0) avail = 0;
     if (swapTotal < 0) swapTotal = 0;
     if (swapFree < 0) swapFree = 0;
-    if (vmSize < 0) vmSize = 0;
+    if (rss < 0) rss = 0;
 
     m->dwLength = sizeof(MEMORYSTATUS);
     m->dwMemoryLoad = total > 0 ? (uint32_t)(100 - (avail * 100) / total) : 0;
@@ -108,5 +108,5 @@ void GlobalMemoryStatus(MEMORYSTATUS *m)
     m->dwTotalPageFile = cap32(total + swapTotal);
     m->dwAvailPageFile = cap32(avail + swapFree);
     m->dwTotalVirtual = (uint32_t)totalVirtual;
-    m->dwAvailVirtual = (unsigned long long)vmSize >= totalVirtual ? 0 : (uint32_t)(totalVirtual - vmSize);
+    m->dwAvailVirtual = (unsigned long long)rss >= totalVirtual ? 0 : (uint32_t)(totalVirtual - rss);
 }

@@ -1,4 +1,4 @@
-// The operations of the stand-in server: exactly those the terminal calls (shared/GAPS.md), with the
+// The operations of the stand-in server: exactly those the terminal calls, with the
 // proxy's names, parameter names and types. Master data come from dados.xml; what the terminal
 // reports (OPs loaded/closed, quantities, stops, logins, alerts, cycles, beats) lives in memory.
 // Codes (operator, operation, OP, stop, scrap...) are compared without leading zeros, so "1" finds
