@@ -180,8 +180,8 @@ namespace ColetaDiscreta.Tests
                 Thread.Sleep(3300);
                 programa.Xdotool("mouseup 1");
                 Thread.Sleep(700);
-                foreach (int cor in new[] { 32, 288, 96, 224, 160 })
-                    programa.Xdotool("mousemove " + cor + " 111 click 1");
+                foreach (int x in new[] { 32, 288, 96, 224, 160 })
+                    programa.Xdotool("mousemove " + x + " 111 click 1");
                 programa.Xdotool("mousemove 289 207 click 1");
                 Thread.Sleep(700);
                 programa.Xdotool("mousemove 160 157 click 1");

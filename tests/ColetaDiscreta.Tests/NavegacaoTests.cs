@@ -150,7 +150,7 @@ namespace ColetaDiscreta.Tests
         }
 
         [Fact]
-        public void TheOverviewShowsWhatItsCodeReads()
+        public void TheOverviewOpensWithItsMoreButtonDisabled()
         {
             Terminal.CarregarOP(0, "1000");
             Terminal.Executar(() => Terminal.Vc.paginaVisaoGeral());

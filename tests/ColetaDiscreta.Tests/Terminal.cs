@@ -72,8 +72,6 @@ namespace ColetaDiscreta.Tests
 
         public List<string> Chamadas { get { lock (linhas) return new List<string>(linhas); } }
 
-        public void Limpar() { lock (linhas) linhas.Clear(); }
-
         /// <summary>Lines of the calls received to the named operation.</summary>
         public List<string> Recebidas(string operacao)
         {
@@ -226,12 +224,12 @@ namespace ColetaDiscreta.Tests
             });
         }
 
-        private static int enviador;
+        private static int envioIniciado;
 
         /// <summary>The program's event sender (EnvioLogs) on a thread of the tests, started once.</summary>
         public static void IniciarEnvioLogs()
         {
-            if (Interlocked.Exchange(ref enviador, 1) == 0)
+            if (Interlocked.Exchange(ref envioIniciado, 1) == 0)
                 new Thread(EnvioLogs.enviaLogs) { IsBackground = true }.Start();
         }
 
