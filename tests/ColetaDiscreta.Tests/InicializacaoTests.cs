@@ -28,23 +28,32 @@ namespace ColetaDiscreta.Tests
         }
 
         /// <summary>
-        /// Each case shows its message and, once the service answers well, the retry loads the UPs.
+        /// Each case shows its message and, once the service answers well, the retry loads the UPs;
+        /// a retry that fails on the network is retried again.
         /// </summary>
         [Theory]
-        [InlineData(null, "Sem conexão com o banco de dados")]
-        [InlineData("<dados><coletor mac='FFFFFFFFFFFF'><up idUP='9' cdUP='X' ct='X' idSubColetor='1' stCriacaoCP='1'/></coletor></dados>", "Nenhuma Unidade Produtiva (UP) definida")]
-        [InlineData("<dados><coletor mac='*'><up idUP='9' cdUP='X' ct='X' idSubColetor='1' stCriacaoCP='9'/></coletor></dados>", "Tipo de Controle de Produção não definido para a UP (X)")]
-        public void StartUpShowsTheProblemAndRetries(string dados, string mensagem)
+        [InlineData(null, "Sem conexão com o banco de dados", false)]
+        [InlineData("<dados><coletor mac='FFFFFFFFFFFF'><up idUP='9' cdUP='X' ct='X' idSubColetor='1' stCriacaoCP='1'/></coletor></dados>", "Nenhuma Unidade Produtiva (UP) definida", false)]
+        [InlineData("<dados><coletor mac='FFFFFFFFFFFF'><up idUP='9' cdUP='X' ct='X' idSubColetor='1' stCriacaoCP='1'/></coletor></dados>", "Nenhuma Unidade Produtiva (UP) definida", true)]
+        [InlineData("<dados><coletor mac='*'><up idUP='9' cdUP='X' ct='X' idSubColetor='1' stCriacaoCP='9'/></coletor></dados>", "Tipo de Controle de Produção não definido para a UP (X)", false)]
+        public void StartUpShowsTheProblemAndRetries(string dados, string mensagem, bool semRedeNaNovaTentativa)
         {
             Terminal.Iniciar();
             Servidor outro = dados == null ? null : new Servidor(dados);
+            const string semRede = "http://127.0.0.1:1/idw/valrevio?wsdl";
+            ColetaDiscreta.valrevio.valrevio ws = Stubdelegate.getInstancia().getValreVio();
             try
             {
-                ColetaDiscreta.valrevio.valrevio ws = Stubdelegate.getInstancia().getValreVio();
-                ws.Url = outro == null ? "http://127.0.0.1:1/idw/valrevio?wsdl" : outro.Url;
+                ws.Url = outro == null ? semRede : outro.Url;
                 bool terminou = false;
                 Terminal.Postar(() => { new Inicializacao(false); terminou = true; });
                 string texto = Terminal.EsperarDialogo();
+                if (semRedeNaNovaTentativa)
+                {
+                    ws.Url = semRede;
+                    Terminal.FecharDialogo();
+                    Terminal.Esperar(() => Terminal.EsperarDialogo().Contains("Tentativa 2."));
+                }
                 ws.Url = Terminal.Servidor.Url;
                 Terminal.FecharDialogo();
                 Terminal.Esperar(() => terminou);
@@ -53,36 +62,8 @@ namespace ColetaDiscreta.Tests
             }
             finally
             {
+                ws.Url = Terminal.Servidor.Url;
                 if (outro != null) outro.Dispose();
-            }
-        }
-
-        /// <summary>A call that fails while the terminal waits for its UPs is retried like the first call.</summary>
-        [Fact]
-        public void ANetworkFailureWhileWaitingForUpsIsRetried()
-        {
-            Terminal.Iniciar();
-            ColetaDiscreta.valrevio.valrevio ws = Stubdelegate.getInstancia().getValreVio();
-            using (Servidor semUp = new Servidor("<dados><coletor mac='FFFFFFFFFFFF'/></dados>"))
-            {
-                try
-                {
-                    ws.Url = semUp.Url;
-                    bool terminou = false;
-                    Terminal.Postar(() => { new Inicializacao(false); terminou = true; });
-                    Assert.Contains("Nenhuma Unidade Produtiva (UP) definida", Terminal.EsperarDialogo());
-                    ws.Url = "http://127.0.0.1:1/idw/valrevio?wsdl";
-                    Terminal.FecharDialogo();
-                    Terminal.Esperar(() => Terminal.EsperarDialogo().Contains("Tentativa 2."));
-                    ws.Url = Terminal.Servidor.Url;
-                    Terminal.FecharDialogo();
-                    Terminal.Esperar(() => terminou);
-                    Assert.Equal(new[] { "101", "102" }, Stubdelegate.getInstancia().Ups.Select(u => u.idUP).ToArray());
-                }
-                finally
-                {
-                    ws.Url = Terminal.Servidor.Url;
-                }
             }
         }
     }
