@@ -16,7 +16,7 @@ namespace ColetaDiscreta.Tests
         [Fact]
         public void ProductionIsReportedForTheLoadedOpAndTheLastQuantityShows()
         {
-            Terminal.CarregarOP(0, "1000");
+            rn.coleta.UpDTO up = Terminal.CarregarOP(0, "1000");
             Terminal.Tocar(Terminal.Achar<Control>(Terminal.Nav, "picAvanca"));
             Terminal.Esperar(() => Terminal.Tela is WmCDProducao);
             Terminal.Tocar(Terminal.Achar<Button>(Terminal.Tela, "btnApontarProducao"));
@@ -29,6 +29,15 @@ namespace ColetaDiscreta.Tests
             Terminal.Esperar(() => Terminal.Tela is WmCDProducaoApontamento && Terminal.Principal is view.WmCIPNav);
             Assert.Equal("25", Terminal.Achar<Label>(Terminal.Tela, "lblQtdAtual").Text);
             Assert.Contains(Terminal.Servidor.Recebidas("setTr_ApontaProducaoColetaDiscreta"), c => c.Contains("(101, ") && c.EndsWith(", 1000, 20, 25)"));
+
+            // The scrap screen opened with no OP selected takes the first OP and shows its quantity.
+            Terminal.Executar(() =>
+            {
+                up.setOPSelecionadaDTO(new valrevio.iwsColetaDiscretaOPEmAbertoDTO());
+                Terminal.Vc.paginaSolicitandoColetaDiscretaQtdeRefugada(up);
+            });
+            Assert.Equal("1000-01", Terminal.Achar<Label>(Terminal.Tela, "lblNrOP").Text);
+            Assert.Equal("25", Terminal.Achar<Label>(Terminal.Tela, "lblQtdAtual").Text);
         }
 
         [Fact]

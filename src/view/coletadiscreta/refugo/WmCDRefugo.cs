@@ -42,14 +42,13 @@ namespace ColetaDiscreta.view.coletadiscreta.refugo
             double qtdApontada  = 0;
             try
             {
-                qtdApontada = Stubdelegate.getInstancia().getTr_OPQtdUltApont(updto.getOPSelecionadaDTO().idOPEmAberto);
-
                 //Caso o número da OP não esteja definido, a primeira da lista de OPs é exibida
                 if (updto.getOPSelecionadaDTO().nrOP == null)
                 {
                     listaOPs = updto.getListaOPsEmAberto();
                     updto.setOPSelecionadaDTO(listaOPs.lista[0]);
                 }
+                qtdApontada = Stubdelegate.getInstancia().getTr_OPQtdUltApont(updto.getOPSelecionadaDTO().idOPEmAberto);
                 lblNrOP.Text = updto.getOPSelecionadaDTO().nrOPEstendido;
                 lblQtdAtual.Text = qtdApontada.ToString();
 
