@@ -137,7 +137,7 @@ namespace ColetaDiscreta.rn
                 if (wsRetorno.stAndonZenlelor)
                 {
                     //Coleta esta com o Andon habilitado ?
-                    if(!Stubdelegate.getInstancia().isAndonAtivo)
+                    if(Stubdelegate.getInstancia().isAndonAtivo)
                     Stubdelegate.getInstancia().isAndonPrcsftAtivo = true;
                 }
 
